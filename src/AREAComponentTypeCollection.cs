@@ -4,16 +4,8 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Core.Attributes;
-using Welririx.Core.Attributes.Relationship;
-using Welririx.Core.Attributes.DesignTime;
-using Welririx.Core.Attributes.WidgetCommunication;
-using Welririx.Core.Filters;
-using Welririx.Core.BR.BusinessRuleSessionManagement;
-using Welririx.Core.BR.BusinessRuleSession;
 
 namespace Welririx.AssetManagement.UsageArea
 {

@@ -5,16 +5,9 @@ using System.Security.Principal;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Gateway;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.Cachings;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Credentials;
-using Welririx.Core.Data.SharedComponents;
-using Welririx.AssetManagement.AssetInspection;
-using Welririx.AssetManagement.Attachments;
 
 namespace Welririx.AssetManagement.UsageArea
    {

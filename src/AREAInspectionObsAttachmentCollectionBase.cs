@@ -9,7 +9,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.DalFile;
 using Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.UsageArea

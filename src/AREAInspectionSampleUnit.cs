@@ -3,14 +3,9 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
 using Welririx.Core.Prefs;
 
-using Welririx.Core.Log;
-using Welririx.Security.Common;
-using Welririx.Security.Service;
 
 namespace Welririx.AssetManagement.UsageArea
 {

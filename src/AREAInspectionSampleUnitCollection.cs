@@ -4,11 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
-using Welririx.Core.Validation;
 
-using Welririx.Core.Log;
-using Welririx.Security.Common;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.UsageArea;

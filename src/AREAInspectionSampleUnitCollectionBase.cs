@@ -5,11 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
-using Welririx.Core.Validation;
-using Welririx.Core.Log;
 
-using Welririx.Security.Common;
 using Welririx.AssetManagement.UsageArea;
 
 namespace Welririx.AssetManagement.UsageArea

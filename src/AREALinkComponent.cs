@@ -5,11 +5,6 @@ namespace Welririx.AssetManagement.UsageArea
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Errors;
-    using Welririx.Core.Localization;
-    using Welririx.Core.UserRoles;
-    using Welririx.Core.UserSettings;
-    using Welririx.Core.Utilities;
     using Welririx.AssetManagement;
     
     

@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System;
-using Welririx.Core.Framework;
 using Welririx.Core.Business;
 
 #pragma warning disable 1171,1572,1573,0429,0162

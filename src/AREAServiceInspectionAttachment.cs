@@ -6,16 +6,9 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Conversion;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.Services.ServiceProvider;
-using Welririx.Core.SystemApplicationToken;
-using Welririx.Core.Context;
-using Welririx.Core.Database;
-using Welririx.Core.Util;
 
 #endregion
 

@@ -2,13 +2,10 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 

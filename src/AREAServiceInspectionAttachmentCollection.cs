@@ -7,13 +7,8 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Database;
-using Welririx.Core.Conversion;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Services.ServiceProvider;
 using Welririx.Core.Logging;
-using Welririx.Core.Context;
 #endregion
 
 

@@ -3,12 +3,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Logging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Search.Expressions;
 using Welririx.Core.Business;
-using Welririx.Core.Resource;
 using Welririx.Core.Attributes;
-using Welririx.Core.Metaobjects;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.UsageArea;
 using Welririx.Resources;
@@ -999,7 +995,7 @@ namespace Welririx.AssetManagement.UsageArea
 			get
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
-				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionAttachmentCollection", "InspectionAttachments", ref oComponent);
+				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionAttachmentCollection", "InspectionAttachments", out oComponent);
 				if(oResult[0].Code == 30)
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionAttachmentCollectionBase)((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionAttachmentCollection)oComponent)).Inspection = oAREAServiceInspectionBaseData.INSPKEY;
@@ -1226,7 +1222,7 @@ namespace Welririx.AssetManagement.UsageArea
 			get
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
-				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionObservationCollection", "Observations", ref oComponent);
+				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionObservationCollection", "Observations", out oComponent);
 				if(oResult[0].Code == 30)
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionObservationCollection)oComponent)).InspectionKey = oAREAServiceInspectionBaseData.INSPKEY;
@@ -1245,7 +1241,7 @@ namespace Welririx.AssetManagement.UsageArea
 				}
 				string s = oAREAServiceInspectionBaseData.OBSERVATIONSETTING;
 				if (s.Length == 0)
-					return InspectionObservation.Null;
+					return InspectionObservation.None;
 				else
 					return (InspectionObservation)s[0];
 			}
@@ -1261,7 +1257,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetDirty("OBSERVATIONSETTING");
 					isDirty = true;
 				}
-				if(value==Welririx.AssetManagement.UsageArea.InspectionObservation.Null)
+				if(value==Welririx.AssetManagement.UsageArea.InspectionObservation.None)
 				{
 					oAREAServiceInspectionBaseData.SetNull("OBSERVATIONSETTING");
 					oAREAServiceInspectionBaseData.OBSERVATIONSETTING = NullDefault.StringDefault;
@@ -1612,7 +1608,7 @@ namespace Welririx.AssetManagement.UsageArea
 			get
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
-				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAInspectionSampleUnitCollection", "SampleUnits", ref oComponent);
+				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAInspectionSampleUnitCollection", "SampleUnits", out oComponent);
 				if(oResult[0].Code == 30)
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAInspectionSampleUnitCollectionBase)((Welririx.AssetManagement.UsageArea.IAREAInspectionSampleUnitCollection)oComponent)).InspectionKey = oAREAServiceInspectionBaseData.INSPKEY;

@@ -1,16 +1,9 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Utility;
-using Welririx.Core.Reflection;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Resources.CustomForms;
-using Welririx.AssetManagement.UsageArea.Resources;
 using Welririx.Core.Business;
 using System.Xml.Serialization;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Security;
-using Welririx.Core.Audit;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.Transactions;

@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement.UsageArea
             get
             {
                 IComponent child = null;
-                Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAInspectionObsAttachmentCollection", @"InspectionAttachments", ref child );
+                Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAInspectionObsAttachmentCollection", @"InspectionAttachments", out child );
                 if ( result[0].Code == 30 )
                 {
                     ((IAREAInspectionObsAttachmentCollectionBase) child).Observation = _aREAServiceInspectionObservationBaseData.OBSKEY;

@@ -7,10 +7,6 @@ namespace Welririx.AssetManagement.UsageArea {
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 
-	using Welririx.Foundation.Data;
-	using Welririx.Foundation.Collections;
-	using Welririx.Foundation.Attachments;
-	using Welririx.AssetManagement.AssetMgt;
 
 	/// <summary>
 	/// The purpose of <c>AREAServiceInspectionTypeComp</c> is to represent a row in the 

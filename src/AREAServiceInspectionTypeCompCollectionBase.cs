@@ -7,12 +7,7 @@ namespace Welririx.AssetManagement.UsageArea {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Foundation.Data;
-	using Welririx.Foundation.Collections;
-	using Welririx.AssetManagement.AssetMgt;
-	using Welririx.Foundation.Attachments;
 
-	using Welririx.Data;
 
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
@@ -8,9 +7,8 @@ using Welririx.AssetManagement.UsageArea;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
+using Welririx.Core;
 using Core = Welririx.Core;
-using Logger = Welririx.Core.Utility.Logger;
 
 namespace Welririx.AssetManagement.UsageArea
 {

@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement.UsageArea
 			DataSource childData= new DataSource();
 
 			SchemaLoader oloader = ServerApplication.GetSchemaLoader(this.GetProvider());
-			myresult = oloader.GenerateSchemaByCommonID("AssetManagement.UsageArea", "AREAServiceInspectionTypeIndex.Index",ref oSchemaColl);
+			myresult = oloader.GenerateSchemaByCommonID("AssetManagement.UsageArea", "AREAServiceInspectionTypeIndex.Index",out oSchemaColl);
 
 			if(myresult.IsSuccess)
 			{
@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.UsageArea
 
 			if(myresult.IsSuccess)
 			{
-				myresult = childData.Select_AsSingleTable(colsCols,selectCols,ref schildPager);
+				myresult = childData.Select_AsSingleTable(colsCols,selectCols,out schildPager);
 			}
 
 			if(myresult.IsSuccess)

@@ -5,15 +5,13 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Logging;
-using Welririx.Core.Search;
-using Welririx.Utility.DataImporter;
 namespace Welririx.AssetManagement.UsageArea {
   /// <summary>
   /// wrapper class to implement the business logic for AREA SERVICE INSPECTION TYPE_OB SEVERITY
   /// <para>CLR ObjectType Mapping : Welririx.AssetManagement.UsageArea.AREAServiceInspectionTypeObSeverity</para>
   /// </summary>
   [System.Serializable()]
-  public class AREAServiceInspectionTypeObSeverity : AREAServiceInspectionTypeObSeverityBase {
+  public class AREAServiceInspectionTypeObSeverity : AREAServiceInspectionTypeObSeverityBase, IAREAServiceInspectionTypeObSeverity {
     #region Constructors
 
     /// <summary>

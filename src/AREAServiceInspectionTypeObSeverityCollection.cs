@@ -6,13 +6,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Search;
-using Welririx.Core.Siteable;
 using Welririx.Core.Business;
-using Welririx.Core.Quickable;
-using Welririx.AssetManagement.Common;
-using Welririx.Utility.DataMigrate;
-using Welririx.Utility.DataImporter;
 
 namespace Welririx.AssetManagement.UsageArea {
   /// <summary>

@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement.UsageArea
 		public virtual IAREAServiceInspectionTypeObSeverityCollection ObservationDegrees {
 			get {
 				IComponent child = null;
-				Result rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child);
+				Result rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out child);
 				if (rslt[0].Code == 30L) {
 					((IAREAServiceInspectionTypeObSeverityCollectionBase)(IAREAServiceInspectionTypeObSeverityCollection)child).ObservationDefinitionKey = _aREAServiceInspectionTypeObservationBaseData.OBKEY;
 				}
@@ -291,7 +291,7 @@ namespace Welririx.AssetManagement.UsageArea
 		public virtual IAREAServiceInspectionObservationCollection ServiceInspectionObservations {
 			get {
 				IComponent child = null;
-				Result rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child);
+				Result rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionObservationCollection", "ServiceInspectionObservations", out child);
 				if (rslt[0].Code == 30L) {
 					((IAREAServiceInspectionObservationCollectionBase)(IAREAServiceInspectionObservationCollection)child).ObservationDefinition = _aREAServiceInspectionTypeObservationBaseData.OBKEY;
 				}

@@ -3,12 +3,10 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.APIsWithCommonIDs;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.DBUtility;
 using Welririx.Core.Logging;
 
 namespace Welririx.AssetManagement.UsageArea

@@ -4,9 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
-using Welririx.Core.Message;
-using Welririx.Core.BusinessRule;
-using Welririx.Core.Authorization;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.UsageArea;
 

@@ -6,11 +6,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using Core = Welririx.Core;
 using Business = Welririx.Core.Business;
-using SystemSettings = Welririx.Core.SystemAdmin.SystemSettings;
 using Attachment = Welririx.Core.Attachments.Attachment;
 using UserPreferences = Welririx.Core.Prefs.UserPreferences;
-using AssetEventArgs = Welririx.AssetManagement.Core.AssetEventArgs;
-using XmlSerialization = Welririx.Core.Utils.XmlSerialization;
 
 namespace Welririx.AssetManagement.UsageArea
 {

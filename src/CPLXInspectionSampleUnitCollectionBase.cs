@@ -1,15 +1,9 @@
 using Core = Welririx.Core;
 using Data = Welririx.Core.Data;
 using Business = Welririx.Core.Business;
-using SystemSettings = Welririx.Core.SystemAdmin.SystemSettings;
-using Utils = Welririx.Core.Utils;
 using Attributes = Welririx.Core.Attributes;
 using Prefs = Welririx.Core.Prefs;
-using Admin = Welririx.Core.SystemAdmin;
 using Paging = Welririx.Core.Data.Paging;
-using DM = Welririx.Core.DocumentManagement;
-using AssetBase = Welririx.AssetManagement.Core;
-using AssetReference = Welririx.AssetManagement.Assets.AssetReference;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

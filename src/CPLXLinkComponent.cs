@@ -5,11 +5,8 @@ namespace Welririx.AssetManagement.UsageArea {
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Logging;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Validation;
-    using Welririx.Property.CollectionFramework;
     
     /// <summary>
     /// Class representing an instance of CPLXLinkComponent. Inherits from

@@ -6,11 +6,8 @@ namespace Welririx.AssetManagement.UsageArea {
     using Welririx.AssetManagement;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Logging;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Validation;
-    using Welririx.Property.CollectionFramework;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
@@ -48,7 +45,7 @@ namespace Welririx.AssetManagement.UsageArea {
                     _cPLXLinkComponentBaseData.COMPKEY = 1;
                     _cPLXLinkComponentBaseData.SetNotNull("COMPKEY");
                 }
-                result = GetChild("Welririx.AssetManagement.Asset", "Asset", out ownedComponent, true);
+                result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref ownedComponent, true);
                 if ((result[0].Code == 30)) {
                     ((IAsset)(ownedComponent)).AssetKey = _cPLXLinkComponentBaseData.COMPKEY;
                 }
@@ -100,7 +97,7 @@ namespace Welririx.AssetManagement.UsageArea {
                     _cPLXLinkComponentBaseData.CODE = " ";
                     _cPLXLinkComponentBaseData.SetNotNull("CODE");
                 }
-                result = GetChild("Welririx.AssetManagement.UsageArea.CPLXComponentType", "ComponentType", out ownedComponent, true);
+                result = GetChild("Welririx.AssetManagement.UsageArea.CPLXComponentType", "ComponentType", ref ownedComponent, true);
                 if ((result[0].Code == 30)) {
                     ((ICPLXComponentType)(ownedComponent)).Code = _cPLXLinkComponentBaseData.CODE;
                 }

@@ -7,14 +7,11 @@ using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Attachments;
-using Welririx.Core.Authentication;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.TM;
 using Welririx.AssetManagement;
 using System.Data.SqlClient;
 using Welririx.Core.Logging;
-using Welririx.AssetManagement.SystemObject;
 using Welririx.AssetManagement.UsageArea;
 
 namespace Welririx.AssetManagement.UsageArea

@@ -5,16 +5,12 @@ using System.Diagnostics.CodeAnalysis;
 using System.Security.Principal;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.SystemObject;
 using Welririx.AssetManagement.UsageArea;
 using Welririx.Core;
 using Welririx.Core.Attachments;
-using Welririx.Core.Authentication;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Environments;
 using Welririx.Core.Logging;
-using Welririx.Core.TM;
 
 namespace Welririx.AssetManagement.UsageArea
 {

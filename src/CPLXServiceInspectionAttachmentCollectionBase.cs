@@ -5,14 +5,10 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Attachments;
-using Welririx.Core.Authentication;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Environments;
 using Welririx.Core.Logging;
-using Welririx.Core.TM;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.SystemObject;
 using Welririx.AssetManagement.UsageArea;
 using Welririx.Core.Attributes;
 

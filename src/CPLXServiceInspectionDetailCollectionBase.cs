@@ -7,7 +7,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.UsageArea;
-using Welririx.Core.Security;
 
 
 

@@ -10,9 +10,6 @@ namespace Welririx.AssetManagement.UsageArea
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.IO;
-    using Welririx.Core.Security;
-    using Welririx.Core.Validations;
     using Welririx.WorkManagement;
     #endregion
 
@@ -135,7 +132,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _cPLXServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
                 }
 
-                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXComponentType", "ComponentType", out oComp, true);
+                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXComponentType", "ComponentType", ref oComp, true);
                 if (eRes[0].Code == 30)
                 {
                     ((IComponentCode)((ICPLXComponentType)oComp)).Code = _cPLXServiceInspectionObservationBaseData.COMPONENTTYPE;
@@ -255,7 +252,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _cPLXServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
                 }
 
-                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspection", "InspectionKey", out oComp, true);
+                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspection", "InspectionKey", ref oComp, true);
                 if (eRes[0].Code == 30)
                 {
                     ((ICPLXServiceInspectionBase)((ICPLXServiceInspection)oComp)).InspectionNumber = _cPLXServiceInspectionObservationBaseData.INSPKEY;
@@ -445,7 +442,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _cPLXServiceInspectionObservationBaseData.SetNotNull("OBKEY");
                 }
 
-                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObservation", "ObservationDefinition", out oComp, true);
+                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObservation", "ObservationDefinition", ref oComp, true);
                 if (eRes[0].Code == 30)
                 {
                     ((ICPLXServiceInspectionTypeObservationBase)((ICPLXServiceInspectionTypeObservation)oComp)).ObservationDefinitionKey = _cPLXServiceInspectionObservationBaseData.OBKEY;
@@ -552,7 +549,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _cPLXServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
                 }
 
-                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObSeverity", "ObservationSeverity", out oComp, true);
+                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObSeverity", "ObservationSeverity", ref oComp, true);
                 if (eRes[0].Code == 30)
                 {
                     ((ICPLXServiceInspectionTypeObSeverityBase)((ICPLXServiceInspectionTypeObSeverity)oComp)).ObservationSeverityKey = _cPLXServiceInspectionObservationBaseData.OBSEVKEY;
@@ -868,7 +865,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _cPLXServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
                 }
 
-                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXInspectionSampleUnit", "SampleUnit", out oComp, true);
+                eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXInspectionSampleUnit", "SampleUnit", ref oComp, true);
                 if (eRes[0].Code == 30)
                 {
                     ((ICPLXInspectionSampleUnitBase)((ICPLXInspectionSampleUnit)oComp)).InspectionSampleUnitKey = _cPLXServiceInspectionObservationBaseData.SAMPLEUNIT;
@@ -1058,7 +1055,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _cPLXServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
                 }
 
-                eRes = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oComp, true);
+                eRes = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComp, true);
                 if (eRes[0].Code == 30)
                 {
                     ((IWorkOrderBase)((IWorkOrder)oComp)).WorkOrderNumber = _cPLXServiceInspectionObservationBaseData.HISTKEY;

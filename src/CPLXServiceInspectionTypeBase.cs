@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Sql;
 using Welririx.Core.Business;
-using Welririx.Core.ResourceSchema;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.UsageArea
@@ -477,7 +475,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_cPLXServiceInspectionTypeBaseData.UOW = " ";
 					m_cPLXServiceInspectionTypeBaseData.SetNotNull("UOW");
 				}
-				myResult = GetChild( typeof(AssetUnitOfMeasure).ToString(), "UnitOfWork", out val, true);
+				myResult = GetChild( typeof(AssetUnitOfMeasure).ToString(), "UnitOfWork", ref val, true);
 				if (myResult[0].Code == 30)
 				{
 					((IComponentCode)val).Code = m_cPLXServiceInspectionTypeBaseData.UOW;

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.ApplicationComponents;
 
 namespace Welririx.AssetManagement.UsageArea
 {

@@ -5,8 +5,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Debug;
-using Welririx.Core.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Welririx.AssetManagement.UsageArea

@@ -1,13 +1,8 @@
 using Welririx.Core;
-using Welririx.Core.ComponentModel.Configuration;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.SecurityInfrastructure;
-using Welririx.Core.Tools;
-using Welririx.Core.Validators;
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 namespace Welririx.AssetManagement.UsageArea

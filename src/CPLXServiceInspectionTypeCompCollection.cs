@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Debug;
 using System.Diagnostics.CodeAnalysis;
 
 

@@ -4,12 +4,9 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validations;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 using System.Xml.Serialization;
-using Welririx.AssetManagement.Core.Business;
 
 
 namespace Welririx.AssetManagement.UsageArea

@@ -4,9 +4,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validations;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 
 

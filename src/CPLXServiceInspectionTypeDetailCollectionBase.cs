@@ -1,18 +1,12 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
-using Welririx.Core.Extensions;
 using System.Xml.Serialization;
-using Welririx.AssetManagement.Core.Business;
 
 
 

@@ -2,23 +2,13 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.CommonIdentifiers;
-using Welririx.Core.Configuration;
-using Welririx.Core.Localization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Expression;
-using Welririx.Core.Transactions;
-using Welririx.Collections.Generic;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ModuleManagement;
 
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.AssetFacilitiesManagement;
-using Welririx.AssetManagement.Configuration;
 using Welririx.Core.Attachments;
-using Welririx.AssetManagement.Common;
 namespace Welririx.AssetManagement.UsageArea
 {
 	/// <summary>

@@ -2,26 +2,13 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.CommonIdentifiers;
-using Welririx.Core.Configuration;
-using Welririx.Core.Localization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Expression;
-using Welririx.Core.Transactions;
-using Welririx.Collections.Generic;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ModuleManagement;
-using Welririx.Core.Common.Extensibility.Client;
-using Welririx.Core.Data.Paging.Irma;
-using Welririx.Core.Extensibility;
 
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.AssetFacilitiesManagement;
-using Welririx.AssetManagement.Configuration;
 using Welririx.Core.Attachments;
-using Welririx.AssetManagement.Common;
 namespace Welririx.AssetManagement.UsageArea
 {
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

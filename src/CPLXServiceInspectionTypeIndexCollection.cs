@@ -4,23 +4,13 @@ using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.CommonIdentifiers;
-using Welririx.Core.Configuration;
-using Welririx.Core.Localization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Expression;
-using Welririx.Core.Transactions;
-using Welririx.Collections.Generic;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ModuleManagement;
 
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.AssetFacilitiesManagement;
-using Welririx.AssetManagement.Configuration;
 using Welririx.Core.Attachments;
-using Welririx.AssetManagement.Common;
 namespace Welririx.AssetManagement.UsageArea
 {
 	[Serializable]
@@ -55,7 +45,7 @@ namespace Welririx.AssetManagement.UsageArea
 
             // The InspectionType schema is joined onto the Index schema so the condition on the
             // inspection type key can be applied to the select.
-            oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeIndex.Index", ref oSchema);
+            oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeIndex.Index", out oSchema);
             if (oResult.IsSuccess)
                 oResult = oLoader.AddToSchemaByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeIndex.InspectionType", ref oSchema);
 

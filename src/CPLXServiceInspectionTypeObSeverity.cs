@@ -4,15 +4,11 @@ namespace Welririx.AssetManagement.UsageArea
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 
-	using Welririx.Utility;
 	using Welririx.Core;
-	using Welririx.Core.ClassFactory;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Events;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Collection;
 
 	/// <summary>
 	/// Business entity CPLXServiceInspectionTypeObSeverity.

@@ -3,21 +3,13 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Interfaces;
-using Welririx.Core.ClassFactory;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 
 using Welririx.Core.Logging;
-using System.ComponentModel;
-using Welririx.Core.Business.Events;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Collection;
 
 namespace Welririx.AssetManagement.UsageArea
 {

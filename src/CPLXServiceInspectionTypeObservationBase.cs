@@ -1,13 +1,9 @@
 using System;
-using Welririx.Core.UI;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Context;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 
@@ -357,7 +353,7 @@ namespace Welririx.AssetManagement.UsageArea
 		public virtual ICPLXServiceInspectionTypeObSeverityCollection ObservationDegrees { 
 			get { 
 				IComponent myChild = null;
-				Result retVal = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref myChild);
+				Result retVal = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out myChild);
 				// A freshly created severity collection is bound to this observation's key so that
 				// it loads only the severities for this row.
 				if (retVal[0].Code == 30L)
@@ -464,7 +460,7 @@ namespace Welririx.AssetManagement.UsageArea
 		public virtual ICPLXServiceInspectionObservationCollection ServiceInspectionObservations { 
 			get { 
 				IComponent myChild = null;
-				Result retVal = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionObservationCollection", "ServiceInspectionObservations", ref myChild);
+				Result retVal = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionObservationCollection", "ServiceInspectionObservations", out myChild);
 				// A freshly created observation collection is filtered by this definition's OBKEY.
 				if (retVal[0].Code == 30L)
 				{

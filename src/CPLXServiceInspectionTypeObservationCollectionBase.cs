@@ -8,7 +8,7 @@ namespace Welririx.AssetManagement.UsageArea
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Collections;
-	using System.ComponentModel;
+	using IListSource = System.ComponentModel.IListSource;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 

@@ -6,17 +6,9 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Event;
-using Welririx.Core.Criteria;
-using Welririx.Core.Resources;
-using Welririx.Core.Utilities;
-using Welririx.Core.Security;
 using Welririx.AssetManagement;
 using Welririx.Resources;
 using Welririx.AssetManagement.Building;
-using Welririx.Property;
-using Welririx.Core.Data.EntityMapping;
-using Welririx.Core.Data.Attributes;
 
 
 

@@ -3,8 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
-using Welririx.Core.Message;
-using Welririx.Core.BusinessRule;
 using Welririx.AssetManagement.UsageArea;
 using System.Runtime.Serialization;
 

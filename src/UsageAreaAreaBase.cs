@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Constraints;
-using Welririx.Core.Data.Search;
-using Welririx.Core.Data.Sorting;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.UsageArea

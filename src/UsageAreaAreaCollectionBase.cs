@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
@@ -8,10 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Security;
-using Welririx.Facilities.AssetManagement.Business;
-using Welririx.Core.Extensions;
 
 namespace Welririx.AssetManagement.UsageArea
 {

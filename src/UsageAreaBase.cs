@@ -3,11 +3,8 @@ using Welririx.AssetManagement;
 using Welririx.AssetManagement.UsageArea;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Logging;
-using Welririx.Core.Util;
-using Welririx.Core.Security;
 using Welririx.Core;
 using Welririx.Resources;
 using System;
@@ -55,7 +52,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.AREA = " ";
 					m_UsageAreaBaseData.SetNotNull("AREA");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaArea", "Area", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaArea", "Area", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaArea)theChild).Code = m_UsageAreaBaseData.AREA;
@@ -172,7 +169,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.BUDGETKEY = 1;
 					m_UsageAreaBaseData.SetNotNull("BUDGETKEY");
 				}
-				theResult = GetChild("Welririx.Resources.BudgetNumber", "Budget", out theChild, true);
+				theResult = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)theChild).BudgetNumberKey = m_UsageAreaBaseData.BUDGETKEY;
@@ -256,7 +253,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.BLDGFLOOR = 1;
 					m_UsageAreaBaseData.SetNotNull("BLDGFLOOR");
 				}
-				theResult = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IBuildingFloorBase)(IBuildingFloor)theChild).FloorDetailKey = m_UsageAreaBaseData.BLDGFLOOR;
@@ -307,7 +304,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.BLDGROOM = 1;
 					m_UsageAreaBaseData.SetNotNull("BLDGROOM");
 				}
-				theResult = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IBuildingRoomBase)(IBuildingRoom)theChild).RoomDetailKey = m_UsageAreaBaseData.BLDGROOM;
@@ -391,7 +388,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.DISTRICT = " ";
 					m_UsageAreaBaseData.SetNotNull("DISTRICT");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaDistrict", "District", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaDistrict", "District", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaDistrict)theChild).Code = m_UsageAreaBaseData.DISTRICT;
@@ -475,7 +472,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.LOC = " ";
 					m_UsageAreaBaseData.SetNotNull("LOC");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaLocation", "Location", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaLocation", "Location", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaLocation)theChild).Code = m_UsageAreaBaseData.LOC;
@@ -526,7 +523,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.OWN = " ";
 					m_UsageAreaBaseData.SetNotNull("OWN");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaOwnership", "Ownership", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaOwnership", "Ownership", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaOwnership)theChild).Code = m_UsageAreaBaseData.OWN;
@@ -610,7 +607,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SERVSTAT = " ";
 					m_UsageAreaBaseData.SetNotNull("SERVSTAT");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaServiceStatus", "ServiceStatus", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaServiceStatus", "ServiceStatus", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaServiceStatus)theChild).Code = m_UsageAreaBaseData.SERVSTAT;
@@ -694,7 +691,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SUBAREA = " ";
 					m_UsageAreaBaseData.SetNotNull("SUBAREA");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaSubArea", "SubArea", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaSubArea", "SubArea", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaSubArea)theChild).Code = m_UsageAreaBaseData.SUBAREA;
@@ -745,7 +742,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SURF = " ";
 					m_UsageAreaBaseData.SetNotNull("SURF");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaSurfaceCover", "SurfaceCover", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaSurfaceCover", "SurfaceCover", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaSurfaceCover)theChild).Code = m_UsageAreaBaseData.SURF;
@@ -796,7 +793,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.UNITTYPE = " ";
 					m_UsageAreaBaseData.SetNotNull("UNITTYPE");
 				}
-				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaType", "UnitType", out theChild, true);
+				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaType", "UnitType", ref theChild, true);
 				if (theResult[0].Code == 30)
 				{
 					((IComponentCode)(IUsageAreaType)theChild).Code = m_UsageAreaBaseData.UNITTYPE;

@@ -2,16 +2,11 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Shared;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 using Welririx.Core.Data.Paging;
-using System.ComponentModel;
-using Welririx.AssetManagement.Attachments;
-using Welririx.AssetManagement.UsageArea.Dynamic;
 using System.CodeDom.Compiler;
 using Int32 = System.Int32;
 namespace Welririx.AssetManagement.UsageArea

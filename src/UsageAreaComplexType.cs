@@ -8,7 +8,6 @@
 namespace Welririx.AssetManagement.UsageArea
 {
     using Welririx.Core;
-    using Welririx.Core.Collections;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using System;

@@ -8,12 +8,9 @@
 namespace Welririx.AssetManagement.UsageArea
 {
     using Welririx.Core;
-    using Welririx.Core.Collections;
     using Welririx.Core.Business;
-    using Welririx.Core.ComponentCode;
+    using static Welririx.Core.ComponentCode;
     using Welririx.Core.Data;
-    using Welririx.Core.Generic;
-    using Welririx.Core.Messaging;
     using System;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using Welririx.Core;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessEvents;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.UsageArea

@@ -1,12 +1,9 @@
 namespace Welririx.AssetManagement.UsageArea {
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Utils;
     using System;
     using System.Runtime.Serialization;
-    using Welririx.Core.Metadata;
     using System.CodeDom.Compiler;
-    using Welririx.IntegratedDevelopmentEnvironments.InformerStudio.AttachmentAPI;
     using System.Xml.Serialization;
   
     [Serializable()]

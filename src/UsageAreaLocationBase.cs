@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.UsageArea {
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utils;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;

@@ -3,9 +3,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Rules;
 
 namespace Welririx.AssetManagement.UsageArea
 {

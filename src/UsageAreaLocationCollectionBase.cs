@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Rules;
-using Welririx.Core.Business.StateManagement;
 using Welririx.AssetManagement.UsageArea;
 
 namespace Welririx.AssetManagement.UsageArea

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 
-using Welririx.AssetManagement.Lookups.Collections;
-using Welririx.AssetManagement.Sets.Collections;
   
 namespace Welririx.AssetManagement.UsageArea
 {

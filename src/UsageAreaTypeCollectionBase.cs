@@ -6,17 +6,11 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Attachments.Collections;
 using Welririx.Core.Attributes;
-using Welririx.Core.Attributes.Options;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 using Welririx.AssetManagement.UsageArea;
-using Welririx.AssetManagement.Lookups;
-using Welririx.AssetManagement.Lookups.Collections;
-using Welririx.AssetManagement.Sets;
-using Welririx.AssetManagement.Sets.Collections;
   
 
 namespace Welririx.AssetManagement.UsageArea

@@ -3,14 +3,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Cache;
-using Welririx.Core.Security;
-using Welririx.Core.Transactions;
-using Welririx.Core.Validation;
-using Welririx.Core.Resources;
 using Welririx.Core.Attributes;
 using Welririx.Core.Logging;
-using Attachment = Welririx.Core.Business.Attachment;
 
 namespace Welririx.AssetManagement.UsageArea
 {

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.UsageArea
    using Welririx.Core.Data;
    using Welririx.Core.Business;
    using Welririx.Core.Attributes;
-   using Welririx.Core.Navigation;
    using System.Runtime.Serialization;
    using System.Xml.Serialization;
    using System.Xml.Schema;

@@ -1,15 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Resources;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Transactions;
-using Welririx.Core.Validation;
-using Welririx.Core.Resources;
 
 namespace Welririx.AssetManagement.UsageArea
 {

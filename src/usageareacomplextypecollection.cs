@@ -3,11 +3,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Env;
 using Welririx.Core.Attributes;
-using Welririx.Core.Settings;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
 
 namespace Welririx.AssetManagement.UsageArea
 {

@@ -6,13 +6,10 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Env;
 using Welririx.Core.Attributes;
-using Welririx.Core.Settings;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
 
 namespace Welririx.AssetManagement.UsageArea
 {

@@ -1,0 +1,30 @@
+using System;
+using System.IO;
+using Welririx.Core;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Welririx.AssetManagement.UsageArea.Tests
+{
+	/// <summary>Each test opens the application on a new SQLite file of its own and signs a user in.</summary>
+	public abstract class TestDatabase : IDisposable
+	{
+		private readonly string m_folder = Path.Combine(Path.GetTempPath(), "usagearea-" + Guid.NewGuid().ToString("N"));
+
+		protected TestDatabase()
+		{
+			Directory.CreateDirectory(m_folder);
+			ServerApplication.Open(Path.Combine(m_folder, "test.db"));
+			User = ServerApplication.SignIn("tester");
+		}
+
+		protected UserInfo User { get; }
+
+		public void Dispose()
+		{
+			ServerApplication.Close();
+			Directory.Delete(m_folder, true);
+		}
+	}
+}
