@@ -1239,7 +1239,7 @@ namespace Welririx.AssetManagement.UsageArea
 					break;
 				case "UNITID":
 					if (CanAutoLoad(name)) LoadByKey();
-					if (value is string) { if ((string)value != _complexBaseData.UNITID) { _complexBaseData.SetDirty("UNITID");IsValid = false;_complexBaseData.UNITID = (string) value; InternalOnPropertyChanged("UNITID", _complexBaseData.UNITID); this.SetDataValue("COMPKEY", NullDefault.IntDefault); } if (IsEmptyValue(value)) _complexBaseData.SetNull("UNITID"); else _complexBaseData.SetNotNull("UNITID"); }
+					if (value is string) { if ((string)value != _complexBaseData.UNITID) { _complexBaseData.SetDirty("UNITID");IsValid = false;_complexBaseData.UNITID = (string) value; InternalOnPropertyChanged("UNITID", _complexBaseData.UNITID); if (IsEmptyValue(value)) this.SetDataValue("COMPKEY", NullDefault.IntDefault); } if (IsEmptyValue(value)) _complexBaseData.SetNull("UNITID"); else _complexBaseData.SetNotNull("UNITID"); }
 					else result = new Result (28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", value!=null? value.ToString(): "NULL"));
 					break;
 				case "INSTDATE":

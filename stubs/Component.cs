@@ -157,7 +157,7 @@ namespace Welririx.Core.Business
 			SchemaTable table;
 			Result r = GetTheSchemaTable(out table);
 			if (!r.IsSuccess || table == null) throw new InvalidOperationException("No schema for " + GetType().FullName + ": " + r);
-			ServerApplication.Store.EnsureTable(m_sTableName ?? table.Name, table, KeyNames);
+			ServerApplication.Store.EnsureTable(m_sTableName ?? table.Name, table, KeyNames, m_idColumns.Select(c => c.ColumnName).ToList());
 			return table;
 		}
 		#endregion
@@ -311,28 +311,24 @@ namespace Welririx.Core.Business
 		#endregion
 
 		#region Add, Update, Delete
-		public virtual Result Add()
-		{
-			Result result = BeginTransaction("Add");
-			if (!result.IsSuccess) return result;
-			result = AddInternal();
-			return result.IsSuccess ? CommitTransaction("Add") : result + RollBackTransaction("Add");
-		}
+		public virtual Result Add() { return InTransaction("Add", AddInternal, 2031); }
+		public virtual Result Update() { return InTransaction("Update", UpdateInternal, 2032); }
+		public virtual Result Delete() { return InTransaction("Delete", DeleteInternal, 2033); }
 
-		public virtual Result Update()
+		/// <summary>Runs a write in a named transaction: commit on success, roll back on failure or exception.</summary>
+		private Result InTransaction(string name, Func<Result> write, long exceptionCode)
 		{
-			Result result = BeginTransaction("Update");
+			Result result = BeginTransaction(name);
 			if (!result.IsSuccess) return result;
-			result = UpdateInternal();
-			return result.IsSuccess ? CommitTransaction("Update") : result + RollBackTransaction("Update");
-		}
-
-		public virtual Result Delete()
-		{
-			Result result = BeginTransaction("Delete");
-			if (!result.IsSuccess) return result;
-			result = DeleteInternal();
-			return result.IsSuccess ? CommitTransaction("Delete") : result + RollBackTransaction("Delete");
+			try
+			{
+				result = write();
+				return result.IsSuccess ? CommitTransaction(name) : result + RollBackTransaction(name);
+			}
+			catch (Exception e)
+			{
+				return RollBackTransaction(name) + new Result(exceptionCode, ResultSeverity.Error, e);
+			}
 		}
 
 		protected virtual Result CheckAllRequired() { return Result.Success; }

@@ -162,6 +162,8 @@ namespace Welririx.Core
 				m_transaction = null;
 			}
 			m_names.Clear();
+			// Tables created inside the transaction are gone with it.
+			m_tables.Clear();
 			return Result.Success;
 		}
 
@@ -176,15 +178,16 @@ namespace Welririx.Core
 		}
 
 		/// <summary>Creates the table of a schema when it is missing, with its null record where the schema says it has one.</summary>
-		internal void EnsureTable(string tableName, SchemaTable schema, IList<string> keyColumns)
+		internal void EnsureTable(string tableName, SchemaTable schema, IList<string> keyColumns, IList<string> idColumns)
 		{
 			if (m_tables.Contains(tableName)) return;
-			List<string> columns = schema.Columns.Select(c => "\"" + c.Name + "\" " + SqlType(c)).ToList();
-			bool rowKey = keyColumns.Count == 1 && schema.Columns[keyColumns[0]] != null && schema.Columns[keyColumns[0]].DataType == "I";
-			if (rowKey)
-				columns = schema.Columns.Select(c => "\"" + c.Name + "\" " + (c.Name.Equals(keyColumns[0], StringComparison.OrdinalIgnoreCase) ? "INTEGER PRIMARY KEY" : SqlType(c))).ToList();
-			else if (keyColumns.Count > 0)
-				columns.Add("PRIMARY KEY (" + string.Join(", ", keyColumns.Select(k => "\"" + k + "\"")) + ")");
+			bool rowKey = IsRowKey(schema, keyColumns);
+			List<string> columns = schema.Columns.Select(c => "\"" + c.Name + "\" "
+				+ (rowKey && c.Name.Equals(keyColumns[0], StringComparison.OrdinalIgnoreCase) ? "INTEGER PRIMARY KEY" : SqlType(c))).ToList();
+			if (!rowKey && keyColumns.Count > 0) columns.Add("PRIMARY KEY (" + string.Join(", ", keyColumns.Select(k => "\"" + k + "\"")) + ")");
+			// The identifying columns of a row are unique among the stored rows.
+			if (idColumns.Count > 0 && idColumns.All(c => schema.Columns.Contains(c)))
+				columns.Add("UNIQUE (" + string.Join(", ", idColumns.Select(k => "\"" + k + "\"")) + ")");
 			using (SqliteCommand command = Command("CREATE TABLE IF NOT EXISTS \"" + tableName + "\" (" + string.Join(", ", columns) + ")", null))
 				command.ExecuteNonQuery();
 			if (schema.HasNullRec && keyColumns.Count == 1)
