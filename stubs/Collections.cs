@@ -57,10 +57,17 @@ namespace Welririx.Core.Business
 			SchemaTable schema = Schema();
 			IComponentData data = UnderlyingDataStore;
 			List<SchemaColumn> filters = schema.Columns.Where(c => data.GetColumnType(c.Name) != null && !data.IsNull(c.Name)).ToList();
-			string sql = "SELECT * FROM \"" + m_sTableName + "\"";
-			if (filters.Count > 0) sql += " WHERE " + string.Join(" AND ", filters.Select((c, i) => "\"" + c.Name + "\" = @p" + i));
+			List<string> conditions = filters.Select((c, i) => "\"" + c.Name + "\" = @p" + i).ToList();
+			List<object> values = filters.Select(c => data.GetColumnValue(c.Name)).ToList();
+			object nullKey = ServerApplication.Store.NullKey(schema, KeyNames);
+			if (nullKey != null)
+			{
+				conditions.Add("\"" + KeyNames[0] + "\" <> @p" + values.Count);
+				values.Add(nullKey);
+			}
+			string sql = "SELECT * FROM \"" + m_sTableName + "\"" + (conditions.Count > 0 ? " WHERE " + string.Join(" AND ", conditions) : "");
 			DataTable table = new DataTable();
-			using (SqliteCommand command = ServerApplication.Store.Command(sql, filters.Select(c => data.GetColumnValue(c.Name)).ToList()))
+			using (SqliteCommand command = ServerApplication.Store.Command(sql, values))
 			using (SqliteDataReader reader = command.ExecuteReader())
 				table.Load(reader);
 			Result result = MakeItemList(table);

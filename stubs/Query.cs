@@ -147,6 +147,12 @@ namespace Welririx.Core.Data
 			string condition;
 			Result w = Condition(where, Concatinator.And, parameters, out condition);
 			if (!w.IsSuccess) return w;
+			object nullKey = ServerApplication.Store.NullKey(m_schema.Root, m_schema.Root.PrimaryKeyColl);
+			if (nullKey != null)
+			{
+				parameters.Add(nullKey);
+				condition = (condition.Length > 0 ? "(" + condition + ") AND " : "") + "r0.\"" + m_schema.Root.PrimaryKeyColl[0] + "\" <> @p" + (parameters.Count - 1);
+			}
 			string sql = "SELECT " + (columns.Count == 0 ? "r0.*" : string.Join(", ", columns)) + " FROM \"" + m_schema.Root.Name + "\" r0 "
 				+ string.Join(" ", m_schema.JoinSql) + (condition.Length > 0 ? " WHERE " + condition : "");
 			pager = new DataSetPager();

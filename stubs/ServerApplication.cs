@@ -190,13 +190,18 @@ namespace Welririx.Core
 				columns.Add("UNIQUE (" + string.Join(", ", idColumns.Select(k => "\"" + k + "\"")) + ")");
 			using (SqliteCommand command = Command("CREATE TABLE IF NOT EXISTS \"" + tableName + "\" (" + string.Join(", ", columns) + ")", null))
 				command.ExecuteNonQuery();
-			if (schema.HasNullRec && keyColumns.Count == 1)
-			{
-				object nullKey = rowKey ? (object)1 : " ";
+			object nullKey = NullKey(schema, keyColumns);
+			if (nullKey != null)
 				using (SqliteCommand command = Command("INSERT OR IGNORE INTO \"" + tableName + "\" (\"" + keyColumns[0] + "\") VALUES (@p0)", new object[] { nullKey }))
 					command.ExecuteNonQuery();
-			}
 			m_tables.Add(tableName);
+		}
+
+		/// <summary>The key of a table's null record (1 or " "), or null when it has none; loads and selects leave it out.</summary>
+		internal object NullKey(SchemaTable schema, IList<string> keyColumns)
+		{
+			if (!schema.HasNullRec || keyColumns.Count != 1) return null;
+			return IsRowKey(schema, keyColumns) ? (object)1 : " ";
 		}
 
 		internal bool IsRowKey(SchemaTable schema, IList<string> keyColumns)
