@@ -18,7 +18,7 @@ namespace Welririx.Core.Data.Paging
 
 namespace Welririx.Core.Business
 {
-	public interface IComponentCollection : IComponent
+	public interface IComponentCollection : IComponent, IEnumerable
 	{
 		Result Load();
 		int Count { get; }
