@@ -14,7 +14,6 @@ namespace Welririx.Core
 	{
 		protected IComponentCodeData _componentCodeData;
 		private string m_codeColumn = "CODE";
-		private string m_descriptionColumn = "DESCRIPT";
 		private string m_effectiveColumn = "EFFDATE";
 		private string m_expireColumn = "EXPDATE";
 
@@ -22,11 +21,11 @@ namespace Welririx.Core
 		protected ComponentCode(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>Names the table, the component, the code (key) column, the description column, then the effective and expire date columns.</summary>
+		/// <remarks>The description is read through its column like any other.</remarks>
 		protected void Init(string tableName, string commonId, params string[] columns)
 		{
 			m_sTableName = tableName;
 			if (columns.Length > 0) m_codeColumn = columns[0];
-			if (columns.Length > 1) m_descriptionColumn = columns[1];
 			if (columns.Length > 2) m_effectiveColumn = columns[2];
 			if (columns.Length > 3) m_expireColumn = columns[3];
 			KeyColumns.Clear();
@@ -39,23 +38,9 @@ namespace Welririx.Core
 			set { SetDataValue(m_codeColumn, value); }
 		}
 
-		public string Description
-		{
-			get { return (string)GetDataValue(m_descriptionColumn); }
-			set { SetDataValue(m_descriptionColumn, value); }
-		}
+		public virtual DateTime EffectiveDate { get { return (DateTime)GetDataValue(m_effectiveColumn); } }
 
-		public virtual DateTime EffectiveDate
-		{
-			get { return (DateTime)GetDataValue(m_effectiveColumn); }
-			set { SetDataValue(m_effectiveColumn, value); }
-		}
-
-		public virtual DateTime ExpireDate
-		{
-			get { return (DateTime)GetDataValue(m_expireColumn); }
-			set { SetDataValue(m_expireColumn, value); }
-		}
+		public virtual DateTime ExpireDate { get { return (DateTime)GetDataValue(m_expireColumn); } }
 
 		/// <summary>The standard columns of a code table's data class.</summary>
 		public interface IComponentCodeData : IComponentData
