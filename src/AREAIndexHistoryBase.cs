@@ -507,12 +507,6 @@ namespace Welririx.AssetManagement.UsageArea
 
 			lResult = base.CheckAllRequired();
 
-			// The key is only required once the row exists; during an insert it is allowed to be null.
-			if(IsNull("INDHISTKEY") && (ComponentStatus != ComponentProcessStatus.New))
-			{
-				lResult = lResult.Add(new Result(6057000, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", "IndexHistoryKey", "AREAIndexHistory")));
-			}
-
 			return lResult;
 		}
 		
