@@ -74,16 +74,14 @@ namespace Welririx.AssetManagement
 		public DateTime ExpireDate { get { return (DateTime)GetDataValue("EXPDATE"); } }
 
 		/// <summary>The asset type, read from the common row when the asset is stored.</summary>
-		public object AssetType
+		public object AssetType { get { ReadAssetType(); return m_assetType; } }
+
+		private void ReadAssetType()
 		{
-			get
+			if (IsEmptyValue(m_assetType.AssetType) && !IsEmptyValue(GetDataValue("COMPKEY")))
 			{
-				if (IsEmptyValue(m_assetType.AssetType) && !IsEmptyValue(GetDataValue("COMPKEY")))
-				{
-					Asset asset = new Asset { AssetKey = AssetKey };
-					if (asset.LoadByKey().IsSuccess) m_assetType.AssetType = asset.AssetType;
-				}
-				return m_assetType;
+				Asset asset = new Asset { AssetKey = AssetKey };
+				if (asset.LoadByKey().IsSuccess) m_assetType.AssetType = asset.AssetType;
 			}
 		}
 
@@ -111,7 +109,7 @@ namespace Welririx.AssetManagement
 		private Asset CommonRow()
 		{
 			Asset asset = new Asset();
-			object type = AssetType;
+			ReadAssetType();
 			asset.SetDataValue("ASSETTYPE", m_assetType.AssetType);
 			foreach (SchemaColumn column in asset.RecordSchema.Columns.Where(c => c.Name != "ASSETTYPE"))
 				if (UnderlyingDataStore.GetColumnType(column.Name) == asset.UnderlyingDataStore.GetColumnType(column.Name))

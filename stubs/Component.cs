@@ -100,6 +100,15 @@ namespace Welririx.Core.Business
 		public static int IntDefault = int.MinValue;
 		public static double DoubleDefault = double.MinValue;
 		public static DateTime DateTimeDefault = DateTime.MinValue;
+
+		/// <summary>The null default of a field type.</summary>
+		internal static object For(Type type)
+		{
+			if (type == typeof(int)) return IntDefault;
+			if (type == typeof(double)) return DoubleDefault;
+			if (type == typeof(DateTime)) return DateTimeDefault;
+			return StringDefault;
+		}
 	}
 
 	/// <summary>
@@ -148,7 +157,6 @@ namespace Welririx.Core.Business
 		/// <summary>The framework's parent classes add no columns of their own.</summary>
 		protected Result AppendParentClassColumnsToSchema(ref SchemaTable table) { return Result.Success; }
 
-		internal string TableName { get { return m_sTableName; } }
 		internal IList<string> KeyNames { get { return m_keyColumns.Select(k => k.ColumnName).ToList(); } }
 
 		/// <summary>The schema, with the table created in the database when it is missing.</summary>
@@ -230,7 +238,7 @@ namespace Welririx.Core.Business
 		protected bool CanAutoLoad(string name)
 		{
 			if (m_loading || m_noAutoLoad || m_isLoaded || m_loadTried || this is ComponentCollection) return false;
-			if (KeyNames.Any(k => k.Equals(name, StringComparison.OrdinalIgnoreCase))) return false;
+			if (m_keyColumns.Any(k => k.ColumnName.Equals(name, StringComparison.OrdinalIgnoreCase))) return false;
 			return HasKey();
 		}
 
@@ -289,13 +297,7 @@ namespace Welririx.Core.Business
 
 		private static object FromDb(object value, Type type)
 		{
-			if (value == null || value is DBNull)
-			{
-				if (type == typeof(int)) return NullDefault.IntDefault;
-				if (type == typeof(double)) return NullDefault.DoubleDefault;
-				if (type == typeof(DateTime)) return NullDefault.DateTimeDefault;
-				return NullDefault.StringDefault;
-			}
+			if (value == null || value is DBNull) return NullDefault.For(type);
 			if (type == typeof(DateTime)) return value is DateTime ? value : DateTime.Parse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
 			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
 		}

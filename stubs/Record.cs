@@ -24,8 +24,7 @@ namespace Welririx.Core.Business
 			{
 				Type type = column.DataType == "I" ? typeof(int) : column.DataType == "F" ? typeof(double) : column.DataType == "T" ? typeof(DateTime) : typeof(string);
 				m_types[column.Name] = type;
-				m_values[column.Name] = type == typeof(int) ? NullDefault.IntDefault : type == typeof(double) ? NullDefault.DoubleDefault
-					: type == typeof(DateTime) ? (object)NullDefault.DateTimeDefault : NullDefault.StringDefault;
+				m_values[column.Name] = NullDefault.For(type);
 			}
 		}
 
@@ -83,7 +82,7 @@ namespace Welririx.Core.Business
 		public override IComponentData UnderlyingDataStore { get { return m_data; } }
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = m_schema; return Result.Success; }
 
-		/// <summary>The schema of a record type, for the query layer.</summary>
+		/// <summary>The schema of a record type, without touching the database.</summary>
 		internal SchemaTable RecordSchema { get { return m_schema; } }
 
 		protected object KeyValue

@@ -9,19 +9,11 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 {
 	public class AreaInspectionTests : TestDatabase
 	{
-		private static UsageArea Area()
-		{
-			UsageArea area = new UsageArea();
-			area.SetDataValue("UNITID", "UA-1");
-			Assert.True(area.Add().IsSuccess);
-			return area;
-		}
-
 		private static AREAServiceInspection Inspection()
 		{
 			AREAServiceInspectionType type = new AREAServiceInspectionType { InspectionType = "PLAY" };
 			Assert.True(type.Add().IsSuccess);
-			AREAServiceInspection inspection = new AREAServiceInspection { Asset = Area(), InspectionType = type, AssetLength = 100 };
+			AREAServiceInspection inspection = new AREAServiceInspection { Asset = AddUsageArea("UA-1"), InspectionType = type, AssetLength = 100 };
 			Assert.True(inspection.Add().IsSuccess);
 			return inspection;
 		}
@@ -51,7 +43,7 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 		[Fact]
 		public void RecordsInspectionOnUsageArea()
 		{
-			UsageArea area = Area();
+			UsageArea area = AddUsageArea("UA-1");
 			AREAServiceInspectionType type = new AREAServiceInspectionType { InspectionType = "PLAY" };
 			Assert.True(type.Add().IsSuccess);
 			AREAServiceInspection inspection = (AREAServiceInspection)ServerApplication.NewComponent("Welririx.AssetManagement.UsageArea.AREAServiceInspection", null, User);

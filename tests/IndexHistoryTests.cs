@@ -21,9 +21,7 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 
 		private AREAIndexHistory History(AssetInspectionIndex index, double value)
 		{
-			m_area = new UsageArea();
-			m_area.SetDataValue("UNITID", "UA-1");
-			Assert.True(m_area.Add().IsSuccess);
+			m_area = AddUsageArea("UA-1");
 			AREAServiceInspectionType type = new AREAServiceInspectionType { InspectionType = "PLAY" };
 			Assert.True(type.Add().IsSuccess);
 			m_inspection = new AREAServiceInspection { Asset = m_area, InspectionType = type };

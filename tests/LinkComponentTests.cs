@@ -8,18 +8,10 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 {
 	public class LinkComponentTests : TestDatabase
 	{
-		private static int NewUsageArea(string unitId)
-		{
-			UsageArea area = new UsageArea();
-			area.SetDataValue("UNITID", unitId);
-			Assert.True(area.Add().IsSuccess);
-			return area.AssetKey;
-		}
-
 		[Fact]
 		public void LinksComponentTypesToUsageAreas()
 		{
-			int key = NewUsageArea("U1");
+			int key = AddUsageArea("U1").AssetKey;
 			Assert.True(new AREAComponentType { Code = "BENCH" }.Add().IsSuccess);
 			Assert.True(new AREAComponentType { Code = "LIGHT" }.Add().IsSuccess);
 			foreach (string type in new[] { "BENCH", "LIGHT" })
@@ -74,7 +66,7 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 		[Fact]
 		public void LinkToMissingAssetOrTypeFailsAndWritesNothing()
 		{
-			int key = NewUsageArea("U1");
+			int key = AddUsageArea("U1").AssetKey;
 			Assert.True(new AREAComponentType { Code = "BENCH" }.Add().IsSuccess);
 			AREALinkComponent noAsset = new AREALinkComponent { Asset = new Asset { AssetKey = 99 }, ComponentType = new AREAComponentType { Code = "BENCH" } };
 			Assert.Contains(noAsset.Add(), i => i.Code == 7996001);
@@ -91,7 +83,7 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 		[Fact]
 		public void ExpiredComponentTypeIsRefused()
 		{
-			int key = NewUsageArea("U1");
+			int key = AddUsageArea("U1").AssetKey;
 			AREAComponentType old = new AREAComponentType { Code = "OLD" };
 			old.SetDataValue("EXPDATE", DateTime.Today.AddDays(-1));
 			Assert.True(old.Add().IsSuccess);

@@ -21,6 +21,15 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 
 		protected UserInfo User { get; }
 
+		/// <summary>A stored usage area with the given unit id.</summary>
+		protected static UsageArea AddUsageArea(string unitId)
+		{
+			UsageArea area = new UsageArea();
+			area.SetDataValue("UNITID", unitId);
+			Assert.True(area.Add().IsSuccess);
+			return area;
+		}
+
 		public void Dispose()
 		{
 			ServerApplication.Close();
