@@ -53,21 +53,29 @@ namespace Welririx.AssetManagement.UsageArea
             oResult = this.BeginTransaction("CreateServiceInspDetail");
             if (oResult.IsSuccess)
             {
-                IAREAServiceInspectionDetailCollection oServiceInspDetailCollection =
-                    (IAREAServiceInspectionDetailCollection)
-                    Core.ServerApplication.NewComponent("Welririx.AssetManagement.UsageArea.AREAServiceInspectionDetailCollection", null, UserInfo);
-                if (oServiceInspDetailCollection != null)
+                try
                 {
-                    oResult = oServiceInspDetailCollection.Load();
-                    if ( oResult.IsSuccess)
-                        this.DisplayOrder = oServiceInspDetailCollection.Count + 1;
+                    IAREAServiceInspectionDetailCollection oServiceInspDetailCollection =
+                        (IAREAServiceInspectionDetailCollection)
+                        Core.ServerApplication.NewComponent("Welririx.AssetManagement.UsageArea.AREAServiceInspectionDetailCollection", null, UserInfo);
+                    if (oServiceInspDetailCollection != null)
+                    {
+                        oResult = oServiceInspDetailCollection.Load();
+                        if ( oResult.IsSuccess)
+                            this.DisplayOrder = oServiceInspDetailCollection.Count + 1;
+                    }
+                    
+                    oResult = this.AddInternal();
+                    if (oResult.IsSuccess)
+                        oResult = this.CommitTransaction("CreateServiceInspDetail");
+                    else
+                        oResult += this.RollBackTransaction("CreateServiceInspDetail");
                 }
-                
-                oResult = this.AddInternal();
-                if (oResult.IsSuccess)
-                    oResult = this.CommitTransaction("CreateServiceInspDetail");
-                else
-                    oResult += this.RollBackTransaction("CreateServiceInspDetail");
+                catch
+                {
+                    this.RollBackTransaction("CreateServiceInspDetail");
+                    throw;
+                }
             }
             return oResult;
         }
