@@ -74,8 +74,12 @@ namespace Welririx.AssetManagement.UsageArea
                     }
 				}
 				// The transaction begins after the count is read, so the count is not part of the
-				// transaction, and a failed begin is not checked before AddInternal runs.
+				// transaction, and a failed begin returns before AddInternal runs.
 				result = BeginTransaction(@"A_1068_6049");
+				if (!result.IsSuccess)
+				{
+					return result;
+				}
 				try
 				{
 
