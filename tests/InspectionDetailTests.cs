@@ -30,6 +30,23 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 		}
 
 		[Fact]
+		public void FailedDetailAddLeavesLaterSavesCommitted()
+		{
+			AREAServiceInspectionDetail first = new AREAServiceInspectionDetail { Title = "Turf" };
+			Assert.True(first.Add().IsSuccess);
+			AREAServiceInspectionDetail sameKey = new AREAServiceInspectionDetail { Title = "Again" };
+			sameKey.ServiceInspDetailKey = first.ServiceInspDetailKey;
+			Assert.ThrowsAny<Exception>(() => sameKey.Add());
+			Assert.True(new AREAServiceInspectionDetail { Title = "Hedge" }.Add().IsSuccess);
+
+			ServerApplication.Close();
+			ServerApplication.Open(DatabaseFile);
+			AREAServiceInspectionDetailCollection all = new AREAServiceInspectionDetailCollection();
+			Assert.True(all.Load().IsSuccess);
+			Assert.Equal(2, all.Count);
+		}
+
+		[Fact]
 		public void MaintainsComplexDetailDefinitions()
 		{
 			CPLXServiceInspectionDetail detail = new CPLXServiceInspectionDetail { Title = "Roof" };

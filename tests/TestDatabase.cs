@@ -15,11 +15,14 @@ namespace Welririx.AssetManagement.UsageArea.Tests
 		protected TestDatabase()
 		{
 			Directory.CreateDirectory(m_folder);
-			ServerApplication.Open(Path.Combine(m_folder, "test.db"));
+			DatabaseFile = Path.Combine(m_folder, "test.db");
+			ServerApplication.Open(DatabaseFile);
 			User = ServerApplication.SignIn("tester");
 		}
 
 		protected UserInfo User { get; }
+
+		protected string DatabaseFile { get; }
 
 		/// <summary>A stored usage area with the given unit id.</summary>
 		protected static UsageArea AddUsageArea(string unitId)
