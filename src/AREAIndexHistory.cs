@@ -83,13 +83,21 @@ namespace Welririx.AssetManagement.UsageArea
             oResult += BeginTransaction("AddIndexHistory");
             if (oResult.IsSuccess)
                 {
-                // Any failure from AddInternal rolls back the transaction, so a partly added
-                // record is never committed.
-                oResult += AddInternal();
-                if (oResult.IsSuccess)
-                    oResult += CommitTransaction("AddIndexHistory");
-                else
+                // Any failure or exception from AddInternal rolls back the transaction, so a
+                // partly added record is never committed.
+                try
+                    {
+                    oResult += AddInternal();
+                    if (oResult.IsSuccess)
+                        oResult += CommitTransaction("AddIndexHistory");
+                    else
+                        oResult += RollBackTransaction("AddIndexHistory");
+                    }
+                catch (Exception e)
+                    {
                     oResult += RollBackTransaction("AddIndexHistory");
+                    oResult += new Result(2031, ResultSeverity.Error, e);
+                    }
                 }
             return oResult;
 			}

@@ -318,7 +318,7 @@ namespace Welririx.Core.Business
 		public virtual Result Delete() { return InTransaction("Delete", DeleteInternal, 2033); }
 
 		/// <summary>Runs a write in a named transaction: commit on success, roll back on failure or exception.</summary>
-		private Result InTransaction(string name, Func<Result> write, long exceptionCode)
+		internal Result InTransaction(string name, Func<Result> write, long exceptionCode)
 		{
 			Result result = BeginTransaction(name);
 			if (!result.IsSuccess) return result;

@@ -19,10 +19,7 @@ namespace Welririx.AssetManagement
 		{
 			Result result = Stored(history, inspectionMoniker).Add(Stored(history, assetMoniker));
 			if (!result.IsSuccess) return result;
-			result = history.BeginTransaction("AddIndexHistory");
-			if (!result.IsSuccess) return result;
-			result = history.AddRow();
-			return result.IsSuccess ? result + history.CommitTransaction("AddIndexHistory") : result + history.RollBackTransaction("AddIndexHistory");
+			return history.InTransaction("AddIndexHistory", history.AddRow, 2031);
 		}
 
 		private static Result Stored(Component history, string moniker)
