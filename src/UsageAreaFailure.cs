@@ -43,27 +43,27 @@ namespace Welririx.AssetManagement.UsageArea
 		{
 			// If BeginTransaction fails, nothing is added and its failure Result is returned
 			// unchanged.
-			Result oResURLT = Result.Success;
+			Result oResult = Result.Success;
 			#region Attribute: Transactable
 			// The same transaction name must be passed to Begin, Commit and RollBack so they refer
 			// to one transaction; Update and Delete use their own names.
-			oResURLT = this.BeginTransaction("A_1068_3437") ;
-			if (oResURLT.IsSuccess) 
+			oResult = this.BeginTransaction("A_1068_3437") ;
+			if (oResult.IsSuccess) 
 			{
 				try
 				{
 					#endregion Attribute: Transactable
-					oResURLT = this.AddInternal();
-					if(oResURLT.IsSuccess)
+					oResult = this.AddInternal();
+					if(oResult.IsSuccess)
 					{
 						// Commit replaces the Result, so a failed commit is what the caller sees.
-						oResURLT = this.CommitTransaction("A_1068_3437") ;
+						oResult = this.CommitTransaction("A_1068_3437") ;
 					}
 					else
 					{
 						// Rollback results are appended with += so the AddInternal failure stays
 						// in the returned Result.
-						oResURLT += this.RollBackTransaction("A_1068_3437") ;
+						oResult += this.RollBackTransaction("A_1068_3437") ;
 					}
 				#region Attribute: Transactable
 				}
@@ -71,12 +71,12 @@ namespace Welririx.AssetManagement.UsageArea
 				{
 					// An exception from AddInternal still rolls back, then adds result 2031
 					// carrying the exception, so callers get a Result instead of a throw.
-					oResURLT += this.RollBackTransaction("A_1068_3437");
-					oResURLT += new Result(2031, ResultSeverity.Error, err);
+					oResult += this.RollBackTransaction("A_1068_3437");
+					oResult += new Result(2031, ResultSeverity.Error, err);
 				}
 			}
 			#endregion Attribute: Transactable
-			return oResURLT;
+			return oResult;
 		}
         /// <summary>
         /// 	Overrides the Update method of the base class.
@@ -87,34 +87,34 @@ namespace Welririx.AssetManagement.UsageArea
         /// </returns>
         public override Result Update ()
         {
-			Result oResURLT = Result.Success;
+			Result oResult = Result.Success;
 			#region Attribute: Transactable
-			oResURLT = this.BeginTransaction("U_1068_3437") ;
-			if (oResURLT.IsSuccess) 
+			oResult = this.BeginTransaction("U_1068_3437") ;
+			if (oResult.IsSuccess) 
 			{
 				try
 				{
 					#endregion Attribute: Transactable
-					oResURLT = this.UpdateInternal();
-					if(oResURLT.IsSuccess)
+					oResult = this.UpdateInternal();
+					if(oResult.IsSuccess)
 					{
-						oResURLT = this.CommitTransaction("U_1068_3437") ;
+						oResult = this.CommitTransaction("U_1068_3437") ;
 					}
 					else
 					{
-						oResURLT += this.RollBackTransaction("U_1068_3437") ;
+						oResult += this.RollBackTransaction("U_1068_3437") ;
 					}
 				#region Attribute: Transactable
 				}
 				catch(Exception err)
 				{
-					oResURLT += this.RollBackTransaction("U_1068_3437");
+					oResult += this.RollBackTransaction("U_1068_3437");
 					// Result 2032 marks an exception during update, after the rollback result.
-					oResURLT += new Result(2032, ResultSeverity.Error, err);
+					oResult += new Result(2032, ResultSeverity.Error, err);
 				}
 			}
 			#endregion Attribute: Transactable
-			return oResURLT;
+			return oResult;
         }
 		/// <summary>
 		///		Overrides the Delete method of the base class.
@@ -125,34 +125,34 @@ namespace Welririx.AssetManagement.UsageArea
 		/// </returns>
 		public override Result Delete ()
 		{
-			Result oResURLT = Result.Success;
+			Result oResult = Result.Success;
 			#region Attribute: Transactable
-			oResURLT = this.BeginTransaction("D_1068_3437") ;
-			if (oResURLT.IsSuccess) 
+			oResult = this.BeginTransaction("D_1068_3437") ;
+			if (oResult.IsSuccess) 
 			{
 				try
 				{
 					#endregion Attribute: Transactable
-					oResURLT = this.DeleteInternal();
-					if(oResURLT.IsSuccess)
+					oResult = this.DeleteInternal();
+					if(oResult.IsSuccess)
 					{
-						oResURLT = this.CommitTransaction("D_1068_3437") ;
+						oResult = this.CommitTransaction("D_1068_3437") ;
 					}
 					else
 					{
-						oResURLT += this.RollBackTransaction("D_1068_3437") ;
+						oResult += this.RollBackTransaction("D_1068_3437") ;
 					}
 				#region Attribute: Transactable
 				}
 				catch(Exception err)
 				{
-					oResURLT += this.RollBackTransaction("D_1068_3437");
+					oResult += this.RollBackTransaction("D_1068_3437");
 					// Result 2033 marks an exception during delete, after the rollback result.
-					oResURLT += new Result(2033, ResultSeverity.Error, err);
+					oResult += new Result(2033, ResultSeverity.Error, err);
 				}
 			}
 			#endregion Attribute: Transactable
-			return oResURLT;
+			return oResult;
 		}
 		#endregion Public Methods
 
