@@ -96,17 +96,17 @@ namespace Welririx.AssetManagement.UsageArea
 
         public override object GetDataValue(string name)
         {
-            object obj2 = null;
+            object retVal = null;
             string key = name.ToUpper();
             if (key == "CODE")
             {
-                obj2 = this._cPLXComponentTypeBaseData.CODE;
+                retVal = this._cPLXComponentTypeBaseData.CODE;
             }
             else
             {
-                obj2 = base.GetDataValue(name);
+                retVal = base.GetDataValue(name);
             }
-            return obj2;
+            return retVal;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)

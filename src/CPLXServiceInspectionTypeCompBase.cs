@@ -178,34 +178,34 @@ namespace Welririx.AssetManagement.UsageArea
 
 			public override int GetColumnIndex(string name)
 			{
-				int num = -1;
+				int iReturn = -1;
 				switch (name.ToUpper())
 				{
 					case "ADDBY":
-						num = 0;
+						iReturn = 0;
 						break;
 
 					case "ADDDTTM":
-						num = 1;
+						iReturn = 1;
 						break;
 
 					case "COMPTYPE":
-						num = 2;
+						iReturn = 2;
 						break;
 
 					case "INSPTYPEKEY":
-						num = 3;
+						iReturn = 3;
 						break;
 
 					case "MODBY":
-						num = 4;
+						iReturn = 4;
 						break;
 
 					case "MODDTTM":
-						num = 5;
+						iReturn = 5;
 						break;
 				}
-				return num;
+				return iReturn;
 			}
 
 			protected override void Copy(CPLXServiceInspectionTypeCompBaseData from, CPLXServiceInspectionTypeCompBaseData to)

@@ -33,13 +33,13 @@ namespace Welririx.AssetManagement.UsageArea
 			// Created before any query so the caller always gets a non-null table, even when the
 			// lookup fails.
 			myCollects = new Hashtable();
-			DBOperativeCollection collection = new DBOperativeCollection();
-			collection.Add(new IDOperativeByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeObservation.InspectionType.InspectionTypeKey", nodeKey));
-			DBOperativeCollection collection2 = new DBOperativeCollection();
+			DBOperativeCollection opIDColl = new DBOperativeCollection();
+			opIDColl.Add(new IDOperativeByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeObservation.InspectionType.InspectionTypeKey", nodeKey));
+			DBOperativeCollection opDataColl = new DBOperativeCollection();
 			// Only these two columns are selected, matching the OBKEY and OBCODE values read
 			// below.
-			collection2.Add(new IDOperativeByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeObservation.ObservationDefinitionKey"));
-			collection2.Add(new IDOperativeByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeObservation.ObservationCode"));
+			opDataColl.Add(new IDOperativeByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeObservation.ObservationDefinitionKey"));
+			opDataColl.Add(new IDOperativeByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeObservation.ObservationCode"));
 			DataSource source = new DataSource();
 			SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(base.GetProvider());
 			result = schemaLoader.GenerateSchemaByCommonID("AssetManagement.UsageArea", "CPLXServiceInspectionTypeObservation.InspectionType", out schema);
@@ -49,7 +49,7 @@ namespace Welririx.AssetManagement.UsageArea
 			}
 			if (result.IsSuccess)
 			{
-				result = source.Select_AsSingleTable(collection2, collection, out pager);
+				result = source.Select_AsSingleTable(opDataColl, opIDColl, out pager);
 			}
 			if (result.IsSuccess)
 			{

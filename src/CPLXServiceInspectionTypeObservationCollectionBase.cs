@@ -61,11 +61,11 @@ namespace Welririx.AssetManagement.UsageArea
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireChanged = false;
 				if (this._cPLXServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value)
 				{
 					this._cPLXServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
-					flag = true;
+					fireChanged = true;
 					base.IsValid = false;
 					if (Component.IsEmptyValue(value))
 					{
@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement.UsageArea
 					this._cPLXServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 					this._cPLXServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value;
 				}
-				if (flag)
+				if (fireChanged)
 				{
 					base.InternalOnPropertyChanged("INSPTYPEKEY", this._cPLXServiceInspectionTypeObservationBaseData.INSPTYPEKEY);
 				}
@@ -97,15 +97,15 @@ namespace Welririx.AssetManagement.UsageArea
 			}
 			set
 			{
-				bool flag = false;
-				bool flag2 = false;
+				bool fireChanged = false;
+				bool childChanged = false;
 				if (this._cPLXServiceInspectionTypeObservationBaseData.OBKEY != value)
 				{
 					this._cPLXServiceInspectionTypeObservationBaseData.SetDirty("OBKEY");
-					flag2 = true;
+					childChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag = true;
+					fireChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -117,11 +117,11 @@ namespace Welririx.AssetManagement.UsageArea
 					this._cPLXServiceInspectionTypeObservationBaseData.SetNotNull("OBKEY");
 					this._cPLXServiceInspectionTypeObservationBaseData.OBKEY = value;
 				}
-				if (flag)
+				if (fireChanged)
 				{
 					base.NotifyParent();
 				}
-				if (flag2)
+				if (childChanged)
 				{
 					base.InternalOnPropertyChanged("OBKEY", this._cPLXServiceInspectionTypeObservationBaseData.OBKEY);
 				}
@@ -144,11 +144,11 @@ namespace Welririx.AssetManagement.UsageArea
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireChanged = false;
 				if (this._cPLXServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value)
 				{
 					this._cPLXServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
-					flag = true;
+					fireChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.UsageArea
 					this._cPLXServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 					this._cPLXServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value;
 				}
-				if (flag)
+				if (fireChanged)
 				{
 					base.InternalOnPropertyChanged("OBSERVATIONGROUP", this._cPLXServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
 				}
@@ -183,11 +183,11 @@ namespace Welririx.AssetManagement.UsageArea
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireChanged = false;
 				if (this._cPLXServiceInspectionTypeObservationBaseData.OBUM != value)
 				{
 					this._cPLXServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
-					flag = true;
+					fireChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -199,7 +199,7 @@ namespace Welririx.AssetManagement.UsageArea
 					this._cPLXServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 					this._cPLXServiceInspectionTypeObservationBaseData.OBUM = value;
 				}
-				if (flag)
+				if (fireChanged)
 				{
 					base.InternalOnPropertyChanged("OBUM", this._cPLXServiceInspectionTypeObservationBaseData.OBUM);
 				}
@@ -282,8 +282,7 @@ namespace Welririx.AssetManagement.UsageArea
 					}
 					if (!(value is int))
 					{
-						object[] objArr1 = new object[] { name, "System.Int32", Convert.ToString(value) };
-						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", objArr1));
+						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						break;
 					}
 					if (((int)value) != this._cPLXServiceInspectionTypeObservationBaseData.INSPTYPEKEY)
@@ -309,8 +308,7 @@ namespace Welririx.AssetManagement.UsageArea
 				case "OBKEY":
 					if (!(value is int))
 					{
-						object[] objArr2 = new object[] { name, "System.Int32", Convert.ToString(value) };
-						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", objArr2));
+						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						break;
 					}
 					if (((int)value) != this._cPLXServiceInspectionTypeObservationBaseData.OBKEY)
@@ -338,8 +336,7 @@ namespace Welririx.AssetManagement.UsageArea
 					}
 					if (!(value is string))
 					{
-						object[] objArr3 = new object[] { name, "System.String", Convert.ToString(value) };
-						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", objArr3));
+						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					}
 					if (((string) value) != this._cPLXServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP)
@@ -364,8 +361,7 @@ namespace Welririx.AssetManagement.UsageArea
 					}
 					if (!(value is string))
 					{
-						object[] objArr4 = new object[] { name, "System.String", Convert.ToString(value) };
-						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", objArr4));
+						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					}
 					if (((string) value) != this._cPLXServiceInspectionTypeObservationBaseData.OBUM)
