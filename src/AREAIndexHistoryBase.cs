@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.UsageArea
 				}
 				
 				lResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref lComponent, true);
-				if(lResult[0].Code == 30)     // ie. record not found 
+				if(lResult[0].Code == Core.ResultCode.CannotLoadChild)     // ie. record not found 
 				{
 					((Welririx.AssetManagement.IAssetBase)lComponent).AssetKey = _aREAIndexHistoryBaseData.COMPKEY;
 				}
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.UsageArea
 				}
 				
 				lResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref lComponent, true);
-				if(lResult[0].Code == 30)     // ie. record not found 
+				if(lResult[0].Code == Core.ResultCode.CannotLoadChild)     // ie. record not found 
 				{
 					((Welririx.AssetManagement.IAssetInspectionIndexBase)lComponent).InspectionIndexKey = _aREAIndexHistoryBaseData.INDEXKEY;
 				}
@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement.UsageArea
 				}
 				
 				lResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspection", "Inspection", ref lComponent, true);
-				if(lResult[0].Code == 30)     // ie. record not found 
+				if(lResult[0].Code == Core.ResultCode.CannotLoadChild)     // ie. record not found 
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionBase)lComponent).InspectionNumber = _aREAIndexHistoryBaseData.INSPKEY;
 				}

@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				result = GetChild("Welririx.Core.Attachments.Attachment","Attachment", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)(IAttachment)compChild).AttachmentKey = _aREAInspectionObsAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionObservation","Observation", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((IAREAServiceInspectionObservationBase)(IAREAServiceInspectionObservation)compChild).ObservationKey = _aREAInspectionObsAttachmentBaseData.OBSKEY;
 				}

@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 				}
 				rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspection", "InspectionKey", ref child, true);
-				if (rslt[0].Code == 30L) {
+				if (rslt[0].Code == Core.ResultCode.CannotLoadChild) {
 					((IAREAServiceInspectionBase)(IAREAServiceInspection)child).InspectionNumber = _aREAInspectionSampleUnitBaseData.INSPKEY;
 				} else if (child != null) {
 					_aREAInspectionSampleUnitBaseData.INSPKEY = ((IAREAServiceInspectionBase)(IAREAServiceInspection)child).InspectionNumber;

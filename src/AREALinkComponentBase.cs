@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREALinkComponentBaseData.SetNotNull("COMPKEY");
                 }
                 result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
-                if ((result[0].Code == 30))
+                if ((result[0].Code == Core.ResultCode.CannotLoadChild))
                 {
                     ((Welririx.AssetManagement.IAssetBase)(component)).AssetKey = _aREALinkComponentBaseData.COMPKEY;
                 }
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREALinkComponentBaseData.SetNotNull("CODE");
                 }
                 result = GetChild("Welririx.AssetManagement.UsageArea.AREAComponentType", "ComponentType", ref component, true);
-                if ((result[0].Code == 30))
+                if ((result[0].Code == Core.ResultCode.CannotLoadChild))
                 {
                     ((IComponentCode)(component)).Code = _aREALinkComponentBaseData.CODE;
                 }

@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				result = GetChild("Welririx.Core.Attachments.Attachment","Attachment", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)(IAttachment)compChild).AttachmentKey = _aREAServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspection","Inspection", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((IAREAServiceInspectionBase)(IAREAServiceInspection)compChild).InspectionNumber = _aREAServiceInspectionAttachmentBaseData.INSPKEY;
 				}

@@ -249,7 +249,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("COMPKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)oComponent)).AssetKey = oAREAServiceInspectionBaseData.COMPKEY;
 				}
@@ -463,7 +463,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("ASSIGNTO");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "AssignedTo", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = oAREAServiceInspectionBaseData.ASSIGNTO;
 				}
@@ -521,7 +521,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oComponent)).BudgetNumberKey = oAREAServiceInspectionBaseData.BUDGETNUMBER;
 				}
@@ -657,7 +657,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("COMPBY");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "CompletedBy", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = oAREAServiceInspectionBaseData.COMPBY;
 				}
@@ -793,7 +793,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)oComponent)).GroupInspectionKey = oAREAServiceInspectionBaseData.GROUPINSPKEY;
 				}
@@ -851,7 +851,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IGroupInspectionScheduleBase)((Welririx.AssetManagement.IGroupInspectionSchedule)oComponent)).GroupInspectionScheduleKey = oAREAServiceInspectionBaseData.GRPINSPSCHEDKEY;
 				}
@@ -909,7 +909,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("INITBY");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = oAREAServiceInspectionBaseData.INITBY;
 				}
@@ -996,7 +996,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
 				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionAttachmentCollection", "InspectionAttachments", out oComponent);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionAttachmentCollectionBase)((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionAttachmentCollection)oComponent)).Inspection = oAREAServiceInspectionBaseData.INSPKEY;
 				}
@@ -1059,7 +1059,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IInspectionScheduleBase)((Welririx.AssetManagement.IInspectionSchedule)oComponent)).InspectionScheduleKey = oAREAServiceInspectionBaseData.INSPSCHEDKEY;
 				}
@@ -1117,7 +1117,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("INSPSOURCE");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetSource)oComponent)).Code = oAREAServiceInspectionBaseData.INSPSOURCE;
 				}
@@ -1175,7 +1175,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionType", "InspectionType", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionTypeBase)((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionType)oComponent)).InspectionTypeKey = oAREAServiceInspectionBaseData.INSPTYPEKEY;
 				}
@@ -1223,7 +1223,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
 				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionObservationCollection", "Observations", out oComponent);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionObservationCollection)oComponent)).InspectionKey = oAREAServiceInspectionBaseData.INSPKEY;
 				}
@@ -1290,7 +1290,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("PLANKEY");
 				}
 				oResult = GetChild("Welririx.Planning.Plan", "PlanKey", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Planning.IPlanBase)((Welririx.Planning.IPlan)oComponent)).PlanKey = oAREAServiceInspectionBaseData.PLANKEY;
 				}
@@ -1348,7 +1348,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("PRIORITY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetPriority", "Priority", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetPriority)oComponent)).Code = oAREAServiceInspectionBaseData.PRIORITY;
 				}
@@ -1406,7 +1406,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("PROBLEM");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetProblem", "Problem", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetProblem)oComponent)).Code = oAREAServiceInspectionBaseData.PROBLEM;
 				}
@@ -1464,7 +1464,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("PROJECT");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetProject", "Project", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetProject)oComponent)).Code = oAREAServiceInspectionBaseData.PROJECT;
 				}
@@ -1561,7 +1561,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oAREAServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetResponsibility)oComponent)).Code = oAREAServiceInspectionBaseData.RESPONSIBILITY;
 				}
@@ -1609,7 +1609,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
 				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.AREAInspectionSampleUnitCollection", "SampleUnits", out oComponent);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAInspectionSampleUnitCollectionBase)((Welririx.AssetManagement.UsageArea.IAREAInspectionSampleUnitCollection)oComponent)).InspectionKey = oAREAServiceInspectionBaseData.INSPKEY;
 				}

@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREAServiceInspectionObservationBaseData.SetNotNull( @"COMPONENTTYPE" );
                 }
                 Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAComponentType", @"ComponentType", ref child, true );
-                if ( result[0].Code == 30 )
+                if ( result[0].Code == Core.ResultCode.CannotLoadChild )
                 {
                     ((IComponentCode) child).Code = _aREAServiceInspectionObservationBaseData.COMPONENTTYPE;
                 }
@@ -144,7 +144,7 @@ namespace Welririx.AssetManagement.UsageArea
             {
                 IComponent child = null;
                 Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAInspectionObsAttachmentCollection", @"InspectionAttachments", out child );
-                if ( result[0].Code == 30 )
+                if ( result[0].Code == Core.ResultCode.CannotLoadChild )
                 {
                     ((IAREAInspectionObsAttachmentCollectionBase) child).Observation = _aREAServiceInspectionObservationBaseData.OBSKEY;
                 }
@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREAServiceInspectionObservationBaseData.SetNotNull( @"INSPKEY" );
                 }
                 Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAServiceInspection", @"InspectionKey", ref child, true );
-                if ( result[0].Code == 30 )
+                if ( result[0].Code == Core.ResultCode.CannotLoadChild )
                 {
                     ((IAREAServiceInspectionBase) child).InspectionNumber = _aREAServiceInspectionObservationBaseData.INSPKEY;
                 }
@@ -290,7 +290,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREAServiceInspectionObservationBaseData.SetNotNull( @"OBKEY" );
                 }
                 Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAServiceInspectionTypeObservation", @"ObservationDefinition", ref child, true );
-                if ( result[0].Code == 30 )
+                if ( result[0].Code == Core.ResultCode.CannotLoadChild )
                 {
                     ((IAREAServiceInspectionTypeObservationBase) child).ObservationDefinitionKey = _aREAServiceInspectionObservationBaseData.OBKEY;
                 }
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREAServiceInspectionObservationBaseData.SetNotNull( @"OBSEVKEY" );
                 }
                 Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAServiceInspectionTypeObSeverity", @"ObservationSeverity", ref child, true );
-                if ( result[0].Code == 30 )
+                if ( result[0].Code == Core.ResultCode.CannotLoadChild )
                 {
                     ((IAREAServiceInspectionTypeObSeverityBase) child).ObservationSeverityKey = _aREAServiceInspectionObservationBaseData.OBSEVKEY;
                 }
@@ -576,7 +576,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREAServiceInspectionObservationBaseData.SetNotNull( @"SAMPLEUNIT" );
                 }
                 Result result = GetChild( @"Welririx.AssetManagement.UsageArea.AREAInspectionSampleUnit", @"SampleUnit", ref child, true );
-                if ( result[0].Code == 30 )
+                if ( result[0].Code == Core.ResultCode.CannotLoadChild )
                 {
                     ((IAREAInspectionSampleUnitBase) child).InspectionSampleUnitKey = _aREAServiceInspectionObservationBaseData.SAMPLEUNIT;
                 }
@@ -702,7 +702,7 @@ namespace Welririx.AssetManagement.UsageArea
                     _aREAServiceInspectionObservationBaseData.SetNotNull( @"HISTKEY" );
                 }
                 Result result = GetChild( @"Welririx.WorkManagement.WorkOrder", @"WorkOrder", ref child, true );
-                if ( result[0].Code == 30 )
+                if ( result[0].Code == Core.ResultCode.CannotLoadChild )
                 {
                     ((IWorkOrderBase) child).WorkOrderNumber = _aREAServiceInspectionObservationBaseData.HISTKEY;
                 }

@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(AREAServiceInspectionTypeObservationCollection).ToString(), "ObservationDefinitions", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((IAREAServiceInspectionTypeObservationCollectionBase)(IAREAServiceInspectionTypeObservationCollection)temp).InspectionType	= m_aREAServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (IAREAServiceInspectionTypeObservationCollection)temp;
 			}
@@ -340,7 +340,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(AREAServiceInspectionTypeCompCollection).ToString(), "ServiceInspectionTypeComp", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((IAREAServiceInspectionTypeCompCollectionBase)(IAREAServiceInspectionTypeCompCollection)temp).InspectionType	= m_aREAServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (IAREAServiceInspectionTypeCompCollection)temp;
 			}
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(AREAServiceInspectionTypeIndexCollection).ToString(), "ServiceInspectionTypeIndexType", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((IAREAServiceInspectionTypeIndexCollectionBase)(IAREAServiceInspectionTypeIndexCollection)temp).InspectionType	= m_aREAServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (IAREAServiceInspectionTypeIndexCollection)temp;
 			}
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(AREAServiceInspectionCollection).ToString(), "ServiceInspectionTypes", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((IAREAServiceInspectionCollectionBase)(IAREAServiceInspectionCollection)temp).InspectionType	= m_aREAServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (IAREAServiceInspectionCollection)temp;
 			}
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(AREAServiceInspectionTypeDetailCollection).ToString(), "ServiceInspTypeDetailLinkType", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((IAREAServiceInspectionTypeDetailCollectionBase)(IAREAServiceInspectionTypeDetailCollection)temp).InspTypeKey	= m_aREAServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (IAREAServiceInspectionTypeDetailCollection)temp;
 			}
@@ -476,7 +476,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_aREAServiceInspectionTypeBaseData.SetNotNull("UOW");
 				}
 				myResult = GetChild( typeof(AssetUnitOfMeasure).ToString(), "UnitOfWork", ref val, true);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)val).Code = m_aREAServiceInspectionTypeBaseData.UOW;
 				}

@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement.UsageArea
 			// When GetChild reports code 30, the child's key is pushed from this record's
 			// COMPTYPE; otherwise the loaded child's Code is copied back here and a change is
 			// raised.
-			if (myResult[0].Code == 30)
+			if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 			{
 				((IAREAComponentType)theChild).Code = _aREAServiceInspectionTypeCompBaseData.COMPTYPE;
 			}
@@ -256,7 +256,7 @@ namespace Welririx.AssetManagement.UsageArea
 
 			// This mirrors ComponentType: on code 30 the child takes INSPTYPEKEY, otherwise the
 			// child's key is copied into this record.
-			if (myResult[0].Code == 30)
+			if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 			{
 				((IAREAServiceInspectionType)theChild).InspectionTypeKey = _aREAServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 			}

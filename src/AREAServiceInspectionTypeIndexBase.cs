@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.UsageArea
 				}
 				
 				lResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref lComponent, true);
-				if(lResult[0].Code == 30)     // ie. record not found 
+				if(lResult[0].Code == Core.ResultCode.CannotLoadChild)     // ie. record not found 
 				{
 					((Welririx.AssetManagement.IAssetInspectionIndexBase)lComponent).InspectionIndexKey = _aREAServiceInspectionTypeIndexBaseData.INDEXKEY;
 				}
@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement.UsageArea
 				}
 				
 				lResult = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionType", "InspectionType", ref lComponent, true);
-				if(lResult[0].Code == 30)     // ie. record not found 
+				if(lResult[0].Code == Core.ResultCode.CannotLoadChild)     // ie. record not found 
 				{
 					((Welririx.AssetManagement.UsageArea.IAREAServiceInspectionTypeBase)lComponent).InspectionTypeKey = _aREAServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 				}

@@ -131,7 +131,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionType", "InspectionType", ref child, true);
-				if (rslt[0].Code == 30L) {
+				if (rslt[0].Code == Core.ResultCode.CannotLoadChild) {
 					((IAREAServiceInspectionTypeBase)(IAREAServiceInspectionType)child).InspectionTypeKey = _aREAServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				} else if (child != null) {
 					_aREAServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IAREAServiceInspectionTypeBase)(IAREAServiceInspectionType)child).InspectionTypeKey;
@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				}
 				rslt = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref child, true);
-				if (rslt[0].Code == 30L) {
+				if (rslt[0].Code == Core.ResultCode.CannotLoadChild) {
 					((IComponentCode)(Welririx.AssetManagement.IInspectionTypeObservationGroup)child).Code = _aREAServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				} else if (child != null) {
 					_aREAServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = ((IComponentCode)(Welririx.AssetManagement.IInspectionTypeObservationGroup)child).Code;
@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_aREAServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				}
 				rslt = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaUnitOfMeasure", "UnitOfMeasure", ref child, true);
-				if (rslt[0].Code == 30L) {
+				if (rslt[0].Code == Core.ResultCode.CannotLoadChild) {
 					((IComponentCode)(IUsageAreaUnitOfMeasure)child).Code = _aREAServiceInspectionTypeObservationBaseData.OBUM;
 				} else if (child != null) {
 					_aREAServiceInspectionTypeObservationBaseData.OBUM = ((IComponentCode)(IUsageAreaUnitOfMeasure)child).Code;
@@ -275,7 +275,7 @@ namespace Welririx.AssetManagement.UsageArea
 			get {
 				IComponent child = null;
 				Result rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out child);
-				if (rslt[0].Code == 30L) {
+				if (rslt[0].Code == Core.ResultCode.CannotLoadChild) {
 					((IAREAServiceInspectionTypeObSeverityCollectionBase)(IAREAServiceInspectionTypeObSeverityCollection)child).ObservationDefinitionKey = _aREAServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 				return ((IAREAServiceInspectionTypeObSeverityCollection)child);
@@ -292,7 +292,7 @@ namespace Welririx.AssetManagement.UsageArea
 			get {
 				IComponent child = null;
 				Result rslt = GetChild("Welririx.AssetManagement.UsageArea.AREAServiceInspectionObservationCollection", "ServiceInspectionObservations", out child);
-				if (rslt[0].Code == 30L) {
+				if (rslt[0].Code == Core.ResultCode.CannotLoadChild) {
 					((IAREAServiceInspectionObservationCollectionBase)(IAREAServiceInspectionObservationCollection)child).ObservationDefinition = _aREAServiceInspectionTypeObservationBaseData.OBKEY;
 				}
 				return ((IAREAServiceInspectionObservationCollection)child);

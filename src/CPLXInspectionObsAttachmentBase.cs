@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				result = GetChild("Welririx.Core.Attachments.Attachment","Attachment", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)(IAttachment)compChild).AttachmentKey = _cPLXInspectionObsAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionObservation","Observation", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((ICPLXServiceInspectionObservationBase)(ICPLXServiceInspectionObservation)compChild).ObservationKey = _cPLXInspectionObsAttachmentBaseData.OBSKEY;
 				}

@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 				}
 				rslt = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspection", "InspectionKey", ref child, true);
-				if (rslt[0].Code == 30L) {
+				if (rslt[0].Code == Core.ResultCode.CannotLoadChild) {
 					((ICPLXServiceInspectionBase)(ICPLXServiceInspection)child).InspectionNumber = _cPLXInspectionSampleUnitBaseData.INSPKEY;
 				} else if (child != null) {
 					_cPLXInspectionSampleUnitBaseData.INSPKEY = ((ICPLXServiceInspectionBase)(ICPLXServiceInspection)child).InspectionNumber;

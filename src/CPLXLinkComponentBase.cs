@@ -46,7 +46,7 @@ namespace Welririx.AssetManagement.UsageArea {
                     _cPLXLinkComponentBaseData.SetNotNull("COMPKEY");
                 }
                 result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref ownedComponent, true);
-                if ((result[0].Code == 30)) {
+                if ((result[0].Code == Core.ResultCode.CannotLoadChild)) {
                     ((IAsset)(ownedComponent)).AssetKey = _cPLXLinkComponentBaseData.COMPKEY;
                 }
                 else {
@@ -98,7 +98,7 @@ namespace Welririx.AssetManagement.UsageArea {
                     _cPLXLinkComponentBaseData.SetNotNull("CODE");
                 }
                 result = GetChild("Welririx.AssetManagement.UsageArea.CPLXComponentType", "ComponentType", ref ownedComponent, true);
-                if ((result[0].Code == 30)) {
+                if ((result[0].Code == Core.ResultCode.CannotLoadChild)) {
                     ((ICPLXComponentType)(ownedComponent)).Code = _cPLXLinkComponentBaseData.CODE;
                 }
                 else {

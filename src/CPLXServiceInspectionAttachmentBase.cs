@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				result = GetChild("Welririx.Core.Attachments.Attachment","Attachment", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)(IAttachment)compChild).AttachmentKey = _cPLXServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspection","Inspection", ref compChild, true);
-				if ( result[0].Code == 30 )
+				if ( result[0].Code == Core.ResultCode.CannotLoadChild )
 				{
 					((ICPLXServiceInspectionBase)(ICPLXServiceInspection)compChild).InspectionNumber = _cPLXServiceInspectionAttachmentBaseData.INSPKEY;
 				}

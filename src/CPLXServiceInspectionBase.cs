@@ -249,7 +249,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("COMPKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)oComponent)).AssetKey = oCPLXServiceInspectionBaseData.COMPKEY;
 				}
@@ -463,7 +463,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("ASSIGNTO");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "AssignedTo", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = oCPLXServiceInspectionBaseData.ASSIGNTO;
 				}
@@ -521,7 +521,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oComponent)).BudgetNumberKey = oCPLXServiceInspectionBaseData.BUDGETNUMBER;
 				}
@@ -657,7 +657,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("COMPBY");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "CompletedBy", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = oCPLXServiceInspectionBaseData.COMPBY;
 				}
@@ -793,7 +793,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)oComponent)).GroupInspectionKey = oCPLXServiceInspectionBaseData.GROUPINSPKEY;
 				}
@@ -851,7 +851,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IGroupInspectionScheduleBase)((Welririx.AssetManagement.IGroupInspectionSchedule)oComponent)).GroupInspectionScheduleKey = oCPLXServiceInspectionBaseData.GRPINSPSCHEDKEY;
 				}
@@ -909,7 +909,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("INITBY");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oComponent)).EmployeeID = oCPLXServiceInspectionBaseData.INITBY;
 				}
@@ -996,7 +996,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
 				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionAttachmentCollection", "InspectionAttachments", out oComponent);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.ICPLXServiceInspectionAttachmentCollectionBase)((Welririx.AssetManagement.UsageArea.ICPLXServiceInspectionAttachmentCollection)oComponent)).Inspection = oCPLXServiceInspectionBaseData.INSPKEY;
 				}
@@ -1059,7 +1059,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.IInspectionScheduleBase)((Welririx.AssetManagement.IInspectionSchedule)oComponent)).InspectionScheduleKey = oCPLXServiceInspectionBaseData.INSPSCHEDKEY;
 				}
@@ -1117,7 +1117,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("INSPSOURCE");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetSource)oComponent)).Code = oCPLXServiceInspectionBaseData.INSPSOURCE;
 				}
@@ -1175,7 +1175,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionType", "InspectionType", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.ICPLXServiceInspectionTypeBase)((Welririx.AssetManagement.UsageArea.ICPLXServiceInspectionType)oComponent)).InspectionTypeKey = oCPLXServiceInspectionBaseData.INSPTYPEKEY;
 				}
@@ -1223,7 +1223,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
 				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionObservationCollection", "Observations", out oComponent);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.ICPLXServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.UsageArea.ICPLXServiceInspectionObservationCollection)oComponent)).InspectionKey = oCPLXServiceInspectionBaseData.INSPKEY;
 				}
@@ -1290,7 +1290,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("PLANKEY");
 				}
 				oResult = GetChild("Welririx.Planning.Plan", "PlanKey", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Planning.IPlanBase)((Welririx.Planning.IPlan)oComponent)).PlanKey = oCPLXServiceInspectionBaseData.PLANKEY;
 				}
@@ -1348,7 +1348,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("PRIORITY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetPriority", "Priority", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetPriority)oComponent)).Code = oCPLXServiceInspectionBaseData.PRIORITY;
 				}
@@ -1406,7 +1406,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("PROBLEM");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetProblem", "Problem", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetProblem)oComponent)).Code = oCPLXServiceInspectionBaseData.PROBLEM;
 				}
@@ -1464,7 +1464,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("PROJECT");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetProject", "Project", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetProject)oComponent)).Code = oCPLXServiceInspectionBaseData.PROJECT;
 				}
@@ -1561,7 +1561,7 @@ namespace Welririx.AssetManagement.UsageArea
 					oCPLXServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref oComponent, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetResponsibility)oComponent)).Code = oCPLXServiceInspectionBaseData.RESPONSIBILITY;
 				}
@@ -1609,7 +1609,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				Welririx.Core.Business.IComponent oComponent = null;
 				Result oResult = GetChild("Welririx.AssetManagement.UsageArea.CPLXInspectionSampleUnitCollection", "SampleUnits", out oComponent);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.AssetManagement.UsageArea.ICPLXInspectionSampleUnitCollectionBase)((Welririx.AssetManagement.UsageArea.ICPLXInspectionSampleUnitCollection)oComponent)).InspectionKey = oCPLXServiceInspectionBaseData.INSPKEY;
 				}

@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
 
                 eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXComponentType", "ComponentType", ref oComp, true);
-                if (eRes[0].Code == 30)
+                if (eRes[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     ((IComponentCode)((ICPLXComponentType)oComp)).Code = _cPLXServiceInspectionObservationBaseData.COMPONENTTYPE;
                 }
@@ -226,7 +226,7 @@ namespace Welririx.AssetManagement.UsageArea
             {
                 IComponent oChild;
                 Result eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXInspectionObsAttachmentCollection", "InspectionAttachments", out oChild);
-                if (eRes[0].Code == 30)
+                if (eRes[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     ((ICPLXInspectionObsAttachmentCollectionBase)((ICPLXInspectionObsAttachmentCollection)oChild)).Observation = _cPLXServiceInspectionObservationBaseData.OBSKEY;
                 }
@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
 
                 eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspection", "InspectionKey", ref oComp, true);
-                if (eRes[0].Code == 30)
+                if (eRes[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     ((ICPLXServiceInspectionBase)((ICPLXServiceInspection)oComp)).InspectionNumber = _cPLXServiceInspectionObservationBaseData.INSPKEY;
                 }
@@ -443,7 +443,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
 
                 eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObservation", "ObservationDefinition", ref oComp, true);
-                if (eRes[0].Code == 30)
+                if (eRes[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     ((ICPLXServiceInspectionTypeObservationBase)((ICPLXServiceInspectionTypeObservation)oComp)).ObservationDefinitionKey = _cPLXServiceInspectionObservationBaseData.OBKEY;
                 }
@@ -550,7 +550,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
 
                 eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObSeverity", "ObservationSeverity", ref oComp, true);
-                if (eRes[0].Code == 30)
+                if (eRes[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     ((ICPLXServiceInspectionTypeObSeverityBase)((ICPLXServiceInspectionTypeObSeverity)oComp)).ObservationSeverityKey = _cPLXServiceInspectionObservationBaseData.OBSEVKEY;
                 }
@@ -866,7 +866,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
 
                 eRes = GetChild("Welririx.AssetManagement.UsageArea.CPLXInspectionSampleUnit", "SampleUnit", ref oComp, true);
-                if (eRes[0].Code == 30)
+                if (eRes[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     ((ICPLXInspectionSampleUnitBase)((ICPLXInspectionSampleUnit)oComp)).InspectionSampleUnitKey = _cPLXServiceInspectionObservationBaseData.SAMPLEUNIT;
                 }
@@ -1056,7 +1056,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
 
                 eRes = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComp, true);
-                if (eRes[0].Code == 30)
+                if (eRes[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     ((IWorkOrderBase)((IWorkOrder)oComp)).WorkOrderNumber = _cPLXServiceInspectionObservationBaseData.HISTKEY;
                 }

@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(CPLXServiceInspectionTypeObservationCollection).ToString(), "ObservationDefinitions", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((ICPLXServiceInspectionTypeObservationCollectionBase)(ICPLXServiceInspectionTypeObservationCollection)temp).InspectionType	= m_cPLXServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (ICPLXServiceInspectionTypeObservationCollection)temp;
 			}
@@ -340,7 +340,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(CPLXServiceInspectionTypeCompCollection).ToString(), "ServiceInspectionTypeComp", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((ICPLXServiceInspectionTypeCompCollectionBase)(ICPLXServiceInspectionTypeCompCollection)temp).InspectionType	= m_cPLXServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (ICPLXServiceInspectionTypeCompCollection)temp;
 			}
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(CPLXServiceInspectionTypeIndexCollection).ToString(), "ServiceInspectionTypeIndexType", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((ICPLXServiceInspectionTypeIndexCollectionBase)(ICPLXServiceInspectionTypeIndexCollection)temp).InspectionType	= m_cPLXServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (ICPLXServiceInspectionTypeIndexCollection)temp;
 			}
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(CPLXServiceInspectionCollection).ToString(), "ServiceInspectionTypes", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((ICPLXServiceInspectionCollectionBase)(ICPLXServiceInspectionCollection)temp).InspectionType	= m_cPLXServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (ICPLXServiceInspectionCollection)temp;
 			}
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.UsageArea
 			{
 				IComponent temp;
 				Result myResult = GetChild( typeof(CPLXServiceInspectionTypeDetailCollection).ToString(), "ServiceInspTypeDetailLinkType", out temp);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 					((ICPLXServiceInspectionTypeDetailCollectionBase)(ICPLXServiceInspectionTypeDetailCollection)temp).InspTypeKey	= m_cPLXServiceInspectionTypeBaseData.INSPTYPEKEY;
 				return (ICPLXServiceInspectionTypeDetailCollection)temp;
 			}
@@ -476,7 +476,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_cPLXServiceInspectionTypeBaseData.SetNotNull("UOW");
 				}
 				myResult = GetChild( typeof(AssetUnitOfMeasure).ToString(), "UnitOfWork", ref val, true);
-				if (myResult[0].Code == 30)
+				if (myResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)val).Code = m_cPLXServiceInspectionTypeBaseData.UOW;
 				}

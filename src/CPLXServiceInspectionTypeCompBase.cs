@@ -48,7 +48,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 				}
 				oResult = GetChild("Welririx.AssetManagement.UsageArea.CPLXComponentType", "ComponentType", ref oComponent, true);
-				if (oResult[0].Code == 30L) // Code was out of date
+				if (oResult[0].Code == Core.ResultCode.CannotLoadChild) // Code was out of date
 				{
 					((Welririx.AssetManagement.UsageArea.ICPLXComponentType)oComponent).Code = _cPLXServiceInspectionTypeCompBaseData.COMPTYPE;
 				}
@@ -105,7 +105,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionType", "InspectionType", ref oComponent, true);
-				if (oResult[0].Code == 30L) // Code was out of date
+				if (oResult[0].Code == Core.ResultCode.CannotLoadChild) // Code was out of date
 				{
 					((Welririx.AssetManagement.UsageArea.ICPLXServiceInspectionTypeBase)oComponent).InspectionTypeKey = _cPLXServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 				}

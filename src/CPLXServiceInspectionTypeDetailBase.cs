@@ -40,7 +40,7 @@ namespace Welririx.AssetManagement.UsageArea {
                     this._cPLXServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
                 }
                 result = this.GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionType", "InspTypeKey", ref component, true);
-                if (result[0].Code == 30L) {
+                if (result[0].Code == Core.ResultCode.CannotLoadChild) {
                     ((ICPLXServiceInspectionTypeBase)(ICPLXServiceInspectionType)component).InspectionTypeKey = this._cPLXServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
                 } else if (component != null) {
                     this._cPLXServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((ICPLXServiceInspectionTypeBase)(ICPLXServiceInspectionType)component).InspectionTypeKey;
@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.UsageArea {
                     this._cPLXServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
                 }
                 result = this.GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionDetail", "ServiceInspDetailKey", ref component, true);
-                if (result[0].Code == 30L) {
+                if (result[0].Code == Core.ResultCode.CannotLoadChild) {
                     ((ICPLXServiceInspectionDetailBase)(ICPLXServiceInspectionDetail)component).ServiceInspDetailKey = this._cPLXServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
                 } else if (component != null) {
                     this._cPLXServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((ICPLXServiceInspectionDetailBase)(ICPLXServiceInspectionDetail)component).ServiceInspDetailKey;

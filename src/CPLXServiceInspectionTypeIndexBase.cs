@@ -72,7 +72,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
                 result = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oTheComponent, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     // not loaded, set key
                     ((IAssetInspectionIndexBase)(IAssetInspectionIndex)oTheComponent).InspectionIndexKey = _cPLXServiceInspectionTypeIndexBaseData.INDEXKEY;
@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.UsageArea
                 }
                 result = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionType", "InspectionType", ref oTheComponent, true);
 
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                 {
                     // not loaded, set key
                     ((ICPLXServiceInspectionTypeBase)(ICPLXServiceInspectionType)oTheComponent).InspectionTypeKey = _cPLXServiceInspectionTypeIndexBaseData.INSPTYPEKEY;

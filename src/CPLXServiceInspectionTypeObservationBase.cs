@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement.UsageArea
 				// Result code 30 from GetChild means a new child was created here, so it is seeded
 				// with this row's key; otherwise an existing child is the source of truth and its
 				// key is copied back into this row.
-				if (retVal[0].Code == 30L)
+				if (retVal[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((ICPLXServiceInspectionTypeBase)child).InspectionTypeKey = _cPLXServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				}
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement.UsageArea
 				Result retVal = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out myChild);
 				// A freshly created severity collection is bound to this observation's key so that
 				// it loads only the severities for this row.
-				if (retVal[0].Code == 30L)
+				if (retVal[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((ICPLXServiceInspectionTypeObSeverityCollectionBase)myChild).ObservationDefinitionKey = _cPLXServiceInspectionTypeObservationBaseData.OBKEY;
 				}
@@ -415,7 +415,7 @@ namespace Welririx.AssetManagement.UsageArea
 				retVal = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref child, true);
 				// Code 30 means the group child was just created and takes this row's code; an
 				// existing child instead pushes its code back into OBSERVATIONGROUP.
-				if (retVal[0].Code == 30L)
+				if (retVal[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)child).Code = _cPLXServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
 				}
@@ -462,7 +462,7 @@ namespace Welririx.AssetManagement.UsageArea
 				IComponent myChild = null;
 				Result retVal = GetChild("Welririx.AssetManagement.UsageArea.CPLXServiceInspectionObservationCollection", "ServiceInspectionObservations", out myChild);
 				// A freshly created observation collection is filtered by this definition's OBKEY.
-				if (retVal[0].Code == 30L)
+				if (retVal[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((ICPLXServiceInspectionObservationCollectionBase)myChild).ObservationDefinition = _cPLXServiceInspectionTypeObservationBaseData.OBKEY;
 				}
@@ -485,7 +485,7 @@ namespace Welririx.AssetManagement.UsageArea
 					_cPLXServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				}
 				retVal = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaUnitOfMeasure", "UnitOfMeasure", ref child, true);
-				if (retVal[0].Code == 30L)
+				if (retVal[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((Welririx.Core.Business.IComponentCode)child).Code = _cPLXServiceInspectionTypeObservationBaseData.OBUM;
 				}

@@ -1799,7 +1799,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.AREA == NullDefault.StringDefault) { _complexBaseData.AREA = " " ; _complexBaseData.SetNotNull("AREA"); }
                 result = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaArea", "Area", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IUsageAreaArea)component).Code = _complexBaseData.AREA;
                 else
                     if (component != null)
@@ -1917,7 +1917,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.BUDGETKEY == NullDefault.IntDefault) { _complexBaseData.BUDGETKEY = 1 ; _complexBaseData.SetNotNull("BUDGETKEY"); }
                 result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IBudgetNumber)component).BudgetNumberKey = _complexBaseData.BUDGETKEY;
                 else
                     if (component != null)
@@ -2000,7 +2000,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.BLDGFLOOR == NullDefault.IntDefault) { _complexBaseData.BLDGFLOOR = 1 ; _complexBaseData.SetNotNull("BLDGFLOOR"); }
                 result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IBuildingFloor)component).FloorDetailKey = _complexBaseData.BLDGFLOOR;
                 else
                     if (component != null)
@@ -2048,7 +2048,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.BLDGROOM == NullDefault.IntDefault) { _complexBaseData.BLDGROOM = 1 ; _complexBaseData.SetNotNull("BLDGROOM"); }
                 result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IBuildingRoom)component).RoomDetailKey = _complexBaseData.BLDGROOM;
                 else
                     if (component != null)
@@ -2096,7 +2096,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.DISTRICT == NullDefault.StringDefault) { _complexBaseData.DISTRICT = " " ; _complexBaseData.SetNotNull("DISTRICT"); }
                 result = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaDistrict", "District", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IUsageAreaDistrict)component).Code = _complexBaseData.DISTRICT;
                 else
                     if (component != null)
@@ -2144,7 +2144,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.LOC == NullDefault.StringDefault) { _complexBaseData.LOC = " " ; _complexBaseData.SetNotNull("LOC"); }
                 result = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaLocation", "Location", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IUsageAreaLocation)component).Code = _complexBaseData.LOC;
                 else
                     if (component != null)
@@ -2192,7 +2192,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.OWN == NullDefault.StringDefault) { _complexBaseData.OWN = " " ; _complexBaseData.SetNotNull("OWN"); }
                 result = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaOwnership", "Ownership", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IUsageAreaOwnership)component).Code = _complexBaseData.OWN;
                 else
                     if (component != null)
@@ -2275,7 +2275,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.SERVSTAT == NullDefault.StringDefault) { _complexBaseData.SERVSTAT = " " ; _complexBaseData.SetNotNull("SERVSTAT"); }
                 result = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaServiceStatus", "ServiceStatus", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IUsageAreaServiceStatus)component).Code = _complexBaseData.SERVSTAT;
                 else
                     if (component != null)
@@ -2358,7 +2358,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.SUBAREA == NullDefault.StringDefault) { _complexBaseData.SUBAREA = " " ; _complexBaseData.SetNotNull("SUBAREA"); }
                 result = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaSubArea", "SubArea", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IUsageAreaSubArea)component).Code = _complexBaseData.SUBAREA;
                 else
                     if (component != null)
@@ -2406,7 +2406,7 @@ namespace Welririx.AssetManagement.UsageArea
                 IComponent component = null;
                 if (_complexBaseData.UNITTYPE == NullDefault.StringDefault) { _complexBaseData.UNITTYPE = " " ; _complexBaseData.SetNotNull("UNITTYPE"); }
                 result = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaComplexType", "UnitType", ref component, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Core.ResultCode.CannotLoadChild)
                     ((IUsageAreaComplexType)component).Code = _complexBaseData.UNITTYPE;
                 else
                     if (component != null)

@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.UsageArea
 				// Code 30 (NoDataFound, per the existing note) means no stored children came back,
 				// so the new collection is given this asset's COMPKEY as its UsageArea link before
 				// it is returned.
-				if( result[0].Code == 30 ) // NoDataFound 
+				if( result[0].Code == Core.ResultCode.CannotLoadChild ) // NoDataFound 
 				{  
 					((IAssetCollectionBase)(IAssetCollection)childComponent).UsageArea = (int)GetDataValue( "COMPKEY" );
 				}
@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.UsageArea
 				
 				// On NoDataFound the empty collection is tied to this asset through its COMPKEY,
 				// so inspections added to it belong to this usage area.
-				if( result[0].Code == 30 ) // NoDataFound 
+				if( result[0].Code == Core.ResultCode.CannotLoadChild ) // NoDataFound 
 				{  
 					((IAREAServiceInspectionCollectionBase)(IAREAServiceInspectionCollection) childComponent).Asset = (int) GetDataValue( "COMPKEY" );					
 				}

@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("AREA");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaArea", "Area", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaArea)theChild).Code = m_UsageAreaBaseData.AREA;
 				}
@@ -170,7 +170,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("BUDGETKEY");
 				}
 				theResult = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)theChild).BudgetNumberKey = m_UsageAreaBaseData.BUDGETKEY;
 				}
@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("BLDGFLOOR");
 				}
 				theResult = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IBuildingFloorBase)(IBuildingFloor)theChild).FloorDetailKey = m_UsageAreaBaseData.BLDGFLOOR;
 				}
@@ -305,7 +305,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("BLDGROOM");
 				}
 				theResult = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IBuildingRoomBase)(IBuildingRoom)theChild).RoomDetailKey = m_UsageAreaBaseData.BLDGROOM;
 				}
@@ -389,7 +389,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("DISTRICT");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaDistrict", "District", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaDistrict)theChild).Code = m_UsageAreaBaseData.DISTRICT;
 				}
@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("LOC");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaLocation", "Location", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaLocation)theChild).Code = m_UsageAreaBaseData.LOC;
 				}
@@ -524,7 +524,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("OWN");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaOwnership", "Ownership", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaOwnership)theChild).Code = m_UsageAreaBaseData.OWN;
 				}
@@ -608,7 +608,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("SERVSTAT");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaServiceStatus", "ServiceStatus", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaServiceStatus)theChild).Code = m_UsageAreaBaseData.SERVSTAT;
 				}
@@ -692,7 +692,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("SUBAREA");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaSubArea", "SubArea", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaSubArea)theChild).Code = m_UsageAreaBaseData.SUBAREA;
 				}
@@ -743,7 +743,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("SURF");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaSurfaceCover", "SurfaceCover", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaSurfaceCover)theChild).Code = m_UsageAreaBaseData.SURF;
 				}
@@ -794,7 +794,7 @@ namespace Welririx.AssetManagement.UsageArea
 					m_UsageAreaBaseData.SetNotNull("UNITTYPE");
 				}
 				theResult = GetChild("Welririx.AssetManagement.UsageArea.UsageAreaType", "UnitType", ref theChild, true);
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == Core.ResultCode.CannotLoadChild)
 				{
 					((IComponentCode)(IUsageAreaType)theChild).Code = m_UsageAreaBaseData.UNITTYPE;
 				}
